@@ -19,6 +19,9 @@ namespace NUpdater
                 Process proc = Process.GetProcessById(procId);
                 // Waits so files of the running tool are no longer locked before overwriting.
                 proc.WaitForExit();
+                // Mono returns from WaitForExit at once for a process that is not its own child.
+                while (!proc.HasExited)
+                    System.Threading.Thread.Sleep(100);
                 FileInfo file = new FileInfo(args[1]); //check if update file exists
                 if (file.Exists)
                 {
