@@ -125,7 +125,7 @@ namespace landatia
                 
                 }
 
-                url = new Uri("https://" + UploadDestination + UploadLocation);
+                url = new Uri(global::landatia.Properties.Settings.Default.amazon_seller_upload_server + UploadLocation);
                 request = (HttpWebRequest)WebRequest.Create(url);
                 request.AllowAutoRedirect = true;
                 request.ContentType = "text/xml";
@@ -522,7 +522,34 @@ namespace landatia
                 case "DE":
                 case "FR":
                 case "JP":
+                    // Tab-delimited inventory file: a header line, then one line per listing still
+                    // in the ADDED state. Prices are written with a '.' whatever the device culture.
+                    result = new StringBuilder();
+                    result.Append("sku\tproduct-id\tproduct-id-type\tprice\tquantity\titem-condition\titem-note\tadd-delete\twill-ship-internationally\texpedited-shipping\titem-name\tcategory\tsales-rank\tno-image\tfulfilled\tpre-order\tdrop-shipped\r\n");
+                    foreach (listing l in list)
+                    {
+                        if (l.state != selling_item_state.ADDED)
+                            continue;
 
+                        // product-id-type: 1 ASIN, 2 ISBN, 3 UPC, 4 EAN.
+                        string product_id_type = "1";
+                        if (l.code.Length == 12)
+                            product_id_type = "3";
+                        else if (l.code.Length == 13)
+                            product_id_type = (l.code.StartsWith("978") || l.code.StartsWith("979")) ? "2" : "4";
+                        else if (l.code.Length == 10 && char.IsDigit(l.code[0]))
+                            product_id_type = "2";
+
+                        result.Append(l.sku + "\t" + l.code + "\t" + product_id_type + "\t"
+                            + l.price.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + "\t"
+                            + l.quantity.ToString() + "\t" + l.condition_id + "\t"
+                            + l.note + "\t" + "a" + "\t"
+                            + (l.us_international ? "y" : "n") + "\t"
+                            + (Program.app_state.template_priority_flag ? "y" : "n") + "\t"
+                            + l.title + "\t" + l.category + "\t" + l.rank.ToString() + "\t"
+                            + (l.no_image ? "y" : "n") + "\t" + (l.fulfilled ? "y" : "n") + "\t"
+                            + (l.preorder ? "y" : "n") + "\t" + (l.drop_shipped ? "y" : "n") + "\r\n");
+                    }
                     break;
 
                 default:

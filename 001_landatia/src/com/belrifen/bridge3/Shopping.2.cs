@@ -229,8 +229,8 @@ namespace landatia.com.belrifen.bridge3 {
                 // before typed subscribers. The typed event is raised only when someone is
                 // listening.
                 base.OnRowChanged(e);
-                if ((this.InvoiceTblRowChangedEvent != null)) {
-                    this.InvoiceTblRowChangedEvent(this, new InvoiceTblRowChangeEvent(((InvoiceTblRow)(e.Row)), e.Action));
+                if ((this.af != null)) {
+                    this.af(this, new InvoiceTblRowChangeEvent(((InvoiceTblRow)(e.Row)), e.Action));
                 }
             }
             
@@ -238,8 +238,8 @@ namespace landatia.com.belrifen.bridge3 {
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 // A handler that throws during the Changing event stops the change to the row.
                 base.OnRowChanging(e);
-                if ((this.InvoiceTblRowChangingEvent != null)) {
-                    this.InvoiceTblRowChangingEvent(this, new InvoiceTblRowChangeEvent(((InvoiceTblRow)(e.Row)), e.Action));
+                if ((this.ae != null)) {
+                    this.ae(this, new InvoiceTblRowChangeEvent(((InvoiceTblRow)(e.Row)), e.Action));
                 }
             }
             
@@ -248,8 +248,8 @@ namespace landatia.com.belrifen.bridge3 {
                 // By this point the row is marked deleted. Reading its current values from a
                 // handler throws DeletedRowInaccessibleException.
                 base.OnRowDeleted(e);
-                if ((this.InvoiceTblRowDeletedEvent != null)) {
-                    this.InvoiceTblRowDeletedEvent(this, new InvoiceTblRowChangeEvent(((InvoiceTblRow)(e.Row)), e.Action));
+                if ((this.ah != null)) {
+                    this.ah(this, new InvoiceTblRowChangeEvent(((InvoiceTblRow)(e.Row)), e.Action));
                 }
             }
             
@@ -258,8 +258,8 @@ namespace landatia.com.belrifen.bridge3 {
                 // This fires before the row is marked deleted, so handlers can still read its
                 // current values.
                 base.OnRowDeleting(e);
-                if ((this.InvoiceTblRowDeletingEvent != null)) {
-                    this.InvoiceTblRowDeletingEvent(this, new InvoiceTblRowChangeEvent(((InvoiceTblRow)(e.Row)), e.Action));
+                if ((this.ag != null)) {
+                    this.ag(this, new InvoiceTblRowChangeEvent(((InvoiceTblRow)(e.Row)), e.Action));
                 }
             }
             

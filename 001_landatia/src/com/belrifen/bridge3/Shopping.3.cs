@@ -22,10 +22,10 @@ namespace landatia.com.belrifen.bridge3 {
             /// </summary>
             public event NoteRowChangeEventHandler NoteRowDeleted {
                 add {
-                    this.ap += value;
+                    this.NoteRowDeletedEvent += value;
                 }
                 remove {
-                    this.ap -= value;
+                    this.NoteRowDeletedEvent -= value;
                 }
             }
             
@@ -156,16 +156,16 @@ namespace landatia.com.belrifen.bridge3 {
                 // The base table raises its untyped event first, then the typed handler runs.
                 // Nothing is raised when no handler is subscribed.
                 base.OnRowChanged(e);
-                if ((this.an != null)) {
-                    this.an(this, new NoteRowChangeEvent(((NoteRow)(e.Row)), e.Action));
+                if ((this.NoteRowChangedEvent != null)) {
+                    this.NoteRowChangedEvent(this, new NoteRowChangeEvent(((NoteRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.am != null)) {
-                    this.am(this, new NoteRowChangeEvent(((NoteRow)(e.Row)), e.Action));
+                if ((this.NoteRowChangingEvent != null)) {
+                    this.NoteRowChangingEvent(this, new NoteRowChangeEvent(((NoteRow)(e.Row)), e.Action));
                 }
             }
             
@@ -175,16 +175,16 @@ namespace landatia.com.belrifen.bridge3 {
                 // committed. Reading its fields without DataRowVersion.Original throws
                 // DeletedRowInaccessibleException.
                 base.OnRowDeleted(e);
-                if ((this.ap != null)) {
-                    this.ap(this, new NoteRowChangeEvent(((NoteRow)(e.Row)), e.Action));
+                if ((this.NoteRowDeletedEvent != null)) {
+                    this.NoteRowDeletedEvent(this, new NoteRowChangeEvent(((NoteRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ao != null)) {
-                    this.ao(this, new NoteRowChangeEvent(((NoteRow)(e.Row)), e.Action));
+                if ((this.NoteRowDeletingEvent != null)) {
+                    this.NoteRowDeletingEvent(this, new NoteRowChangeEvent(((NoteRow)(e.Row)), e.Action));
                 }
             }
             

@@ -1,8 +1,5 @@
 namespace landatia.com.belrifen.bridge3 {
     using System;
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [System.Xml.Serialization.XmlRootAttribute("Shopping")]
     public partial class Shopping : System.Data.DataSet {
         public delegate void ProductCategoryRowChangeEventHandler(object sender, ProductCategoryRowChangeEvent e);
         public delegate void ProductRowChangeEventHandler(object sender, ProductRowChangeEvent e);

@@ -207,8 +207,8 @@ namespace landatia.com.belrifen.bridge3 {
                 // change before the typed handler is called. The null check skips the typed call
                 // when nothing is subscribed.
                 base.OnRowChanged(e);
-                if ((this.ab != null)) {
-                    this.ab(this, new ClientTblRowChangeEvent(((ClientTblRow)(e.Row)), e.Action));
+                if ((this.ClientTblRowChanged != null)) {
+                    this.ClientTblRowChanged(this, new ClientTblRowChangeEvent(((ClientTblRow)(e.Row)), e.Action));
                 }
             }
             
@@ -217,8 +217,8 @@ namespace landatia.com.belrifen.bridge3 {
                 // The base handler runs first here as well. An exception thrown from the typed
                 // handler during Changing stops the change from going ahead.
                 base.OnRowChanging(e);
-                if ((this.aa != null)) {
-                    this.aa(this, new ClientTblRowChangeEvent(((ClientTblRow)(e.Row)), e.Action));
+                if ((this.ClientTblRowChanging != null)) {
+                    this.ClientTblRowChanging(this, new ClientTblRowChangeEvent(((ClientTblRow)(e.Row)), e.Action));
                 }
             }
             
@@ -227,8 +227,8 @@ namespace landatia.com.belrifen.bridge3 {
                 // By the time this runs, the row is in the Deleted state, and reading its current
                 // values throws DeletedRowInaccessibleException.
                 base.OnRowDeleted(e);
-                if ((this.ad != null)) {
-                    this.ad(this, new ClientTblRowChangeEvent(((ClientTblRow)(e.Row)), e.Action));
+                if ((this.ClientTblRowDeleted != null)) {
+                    this.ClientTblRowDeleted(this, new ClientTblRowChangeEvent(((ClientTblRow)(e.Row)), e.Action));
                 }
             }
             
@@ -237,8 +237,8 @@ namespace landatia.com.belrifen.bridge3 {
                 // The row still has its values during Deleting, so handlers can read it here but
                 // not after Deleted.
                 base.OnRowDeleting(e);
-                if ((this.ac != null)) {
-                    this.ac(this, new ClientTblRowChangeEvent(((ClientTblRow)(e.Row)), e.Action));
+                if ((this.ClientTblRowDeleting != null)) {
+                    this.ClientTblRowDeleting(this, new ClientTblRowChangeEvent(((ClientTblRow)(e.Row)), e.Action));
                 }
             }
             

@@ -29,7 +29,7 @@ namespace landatia.com.belrifen.bridge3 {
         /// calls started afterwards.
         /// </summary>
         public bridge3() {
-            this.Url = "https://bridge3.belrifen.com/Main.asmx";
+            this.Url = global::landatia.Properties.Settings.Default.landatia_com_belrifen_bridge3_bridge3;
         }
         
         /// <summary>

@@ -1,0 +1,104 @@
+// Stand-in for Amazon's product lookup (http://xml-<market>.amznxslt.com/onca/xml, ItemLookup/ItemSearch through the pricing stylesheets): answers from amazon_items.txt in the stylesheet-reduced shape.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Security;
+using System.Text;
+
+namespace stub_servers
+{
+    public static class amazon_lookup_server
+    {
+        private class item
+        {
+            public string asin;
+            public string isbn;
+            public string upc;
+            public string title;
+            public string sales_rank;
+            public string product_group;
+            public string new_price;
+            public string total_offers;
+            public string[] offer_prices;
+        }
+
+        private static readonly List<item> items = new List<item>();
+
+        public static int item_count
+        {
+            get
+            {
+                return items.Count;
+            }
+        }
+
+        /// <summary>
+        /// Reads the tab-delimited item file; lines starting with # are comments.
+        /// </summary>
+        public static void Load_Items(string path)
+        {
+            foreach (string line in File.ReadAllLines(path))
+            {
+                if (line.Trim().Length == 0 || line.StartsWith("#"))
+                {
+                    continue;
+                }
+                string[] fields = line.Split('\t');
+                item new_item = new item();
+                new_item.asin = fields[0].Trim();
+                new_item.isbn = fields[1].Trim();
+                new_item.upc = fields[2].Trim();
+                new_item.title = fields[3].Trim();
+                new_item.sales_rank = fields[4].Trim();
+                new_item.product_group = fields[5].Trim();
+                new_item.new_price = fields[6].Trim();
+                new_item.total_offers = fields[7].Trim();
+                new_item.offer_prices = fields.Length > 8 ? fields[8].Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries) : new string[0];
+                items.Add(new_item);
+            }
+        }
+
+        /// <summary>
+        /// ItemSearch by UPC keyword answers the ASIN in &lt;a&gt; (asin stylesheet); ItemLookup by ISBN or ASIN answers
+        /// &lt;t&gt; title, &lt;s&gt; rank, &lt;p&gt; product group, &lt;n&gt; new price, &lt;o&gt; offers and one &lt;a&gt; per offer price.
+        /// An unknown code answers with no item.
+        /// </summary>
+        public static http_response Handle(http_request request)
+        {
+            string operation = request.Get_Query_Value("Operation");
+            string id_type = request.Get_Query_Value("IdType");
+            string code = operation == "ItemSearch" ? request.Get_Query_Value("Keywords") : request.Get_Query_Value("ItemId");
+            item found = null;
+            foreach (item candidate in items)
+            {
+                if ((operation == "ItemSearch" && candidate.upc == code)
+                    || (operation == "ItemLookup" && id_type == "ISBN" && string.Equals(candidate.isbn, code, StringComparison.OrdinalIgnoreCase))
+                    || (operation == "ItemLookup" && id_type == "ASIN" && string.Equals(candidate.asin, code, StringComparison.OrdinalIgnoreCase)))
+                {
+                    found = candidate;
+                    break;
+                }
+            }
+            Console.WriteLine("amazon lookup: " + request.host + " " + operation + " " + (operation == "ItemSearch" ? "UPC" : id_type) + " " + code + " -> " + (found == null ? "no item" : found.asin));
+            Console.Out.Flush();
+
+            StringBuilder reply = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\"?><r>");
+            if (found != null && operation == "ItemSearch")
+            {
+                reply.Append("<i><a>" + found.asin + "</a></i>");
+            }
+            else if (found != null)
+            {
+                reply.Append("<i><t>" + SecurityElement.Escape(found.title) + "</t><s>" + found.sales_rank + "</s><p>" + SecurityElement.Escape(found.product_group) + "</p>");
+                reply.Append("<n>" + found.new_price + "</n><o>" + found.total_offers + "</o>");
+                foreach (string price in found.offer_prices)
+                {
+                    reply.Append("<a>" + price.Trim() + "</a>");
+                }
+                reply.Append("</i>");
+            }
+            reply.Append("</r>");
+            return new http_response(200, "text/xml; charset=utf-8", reply.ToString());
+        }
+    }
+}
