@@ -51,7 +51,7 @@ namespace mivatia
         public db_types          db_type;
         private string           device_id;
         public bool              isDBListed;
-        public List<ShippingAdjust> shippingAdjust;
+        public List<ShippingAdjust> shippingAdjust = ShippingAdjust.GetDefaultList ( );
         
         public string db_time_stamp_string { get { return db_time_stamp == -1 ? "Unavailable" : System.Convert.ToDateTime ( db_time_stamp ).ToString ( );  } }
         public string aindex_file_full_name { get { return "zalvira."+db_market+"."+db_time_stamp.ToString()+".aindex"; } }
@@ -477,7 +477,8 @@ namespace mivatia
                         }
 
                         temp_val = long.Parse ( key );
-                        list.Add ( temp_val );
+                        if ( !list.Contains ( temp_val ) )
+                            list.Add ( temp_val );
                     }
                 }
             }
@@ -1218,9 +1219,11 @@ namespace mivatia
 
                         db_instance_class copy_db = new db_instance_class(db_market, db_type, path, this.db_time_stamp, this.device_id );
                         string err3 = "";
+                        if ( File.Exists ( Path.Combine ( db_path, info_file_full_name ) ) )
+                            File.Copy ( Path.Combine ( db_path, info_file_full_name ), Path.Combine ( path, copy_db.info_file_full_name ), true );
+                        copy_db.make_ready ( "" );
                         if (copy_db.check_db ( true, out err3 ) )
                         {
-                            copy_db.make_ready ( "");
                             copy_db = null;
                             ret_flag = true;
                         }
@@ -1825,9 +1828,11 @@ namespace mivatia
 
                     //Give it a ASIN search if it's an ASIN
                     case barcode_works_class.search_types.ASIN:
-                        ret_obj = search_aindex ( search_term, market_id, load_result_flag );
+                        ret_obj = search_aindex ( str.search_term, market_id, load_result_flag );
                         break;
                 }
+                ret_obj.market = market_id;
+                ret_obj.search_term = search_term;
             }
             catch ( Exception e )
             {
@@ -1909,7 +1914,7 @@ namespace mivatia
                 request [ "ItemLookup.2.Condition" ] = "New";
                 request [ "ItemLookup.Shared.MerchantId" ] = "All";
                 request [ "ItemLookup.1.OfferPage" ] = "1";
-                request [ "ItemLookup.2.OfferPage" ] = "2";
+                request [ "ItemLookup.2.OfferPage" ] = "1";
 
                 string final_url_a = srh_a.Sign ( request, host_a );
 
@@ -1917,13 +1922,13 @@ namespace mivatia
                 int total_records_parsed = 0;
                 for ( int retries = 0; retries < 4; retries++ )
                 {
-                    string page = net_helper_class.get_network_item_raw ( final_url_a, null, true, true, out response_code );
+                    string page = net_helper_class.get_network_item_raw ( final_url_a, binding_ip, true, true, out response_code );
                     ret_obj = parse_data ( ref page, market_id, out total_records_parsed );
                     if ( ret_obj.operation_result == search_result_class.operation_code.RETRY_CALL )
                     {
                         Thread.Sleep ( 1000 );
                     }
-                    else if ( ret_obj.operation_result == search_result_class.operation_code.FOUND )
+                    else if ( ret_obj.operation_result == search_result_class.operation_code.FOUND || ret_obj.operation_result == search_result_class.operation_code.DUPLICATES_FOUND )
                     {
                         break;
                     }
@@ -1969,7 +1974,7 @@ namespace mivatia
 
                 for ( int i = 0; i < 20; i++ )
                 {
-                    string page = net_helper_class.get_network_item_raw ( final_url_a, null, true, true, out response_code );
+                    string page = net_helper_class.get_network_item_raw ( final_url_a, binding_ip, true, true, out response_code );
 
                     if ( page.Length == 0 )
                     {
@@ -2031,8 +2036,9 @@ namespace mivatia
                 request [ "Service" ] = "AWSECommerceService";
                 request [ "Version" ] = aws_version;
                 request [ "Operation" ] = "ItemSearch";
-                request [ "ItemSearch.1.Title" ] = "adsd asdas das das";
-                request [ "ItemSearch.2.Keywords" ] = "Barbie Volkswagen NEW Beetle with Remote Control";
+                request [ "AssociateTag" ] = "YOUR_ASSOCIATE_TAG";
+                request [ "ItemSearch.1.Title" ] = str.search_term;
+                request [ "ItemSearch.2.Keywords" ] = str.search_term;
                 request [ "ItemSearch.1.SearchIndex" ] = catalog;
                 request [ "ItemSearch.2.SearchIndex" ] = "All";
 
@@ -2047,7 +2053,7 @@ namespace mivatia
 
                 for ( int i = 0; i < 20; i++ )
                 {
-                    string page = net_helper_class.get_network_item_raw ( final_url_a, null, true, true, out response_code );
+                    string page = net_helper_class.get_network_item_raw ( final_url_a, binding_ip, true, true, out response_code );
 
                     if ( page.Length == 0 )
                     {
@@ -2203,7 +2209,8 @@ namespace mivatia
                         }
                         else if ( isbn.Length == 13 )
                         {
-                            _asin_class.static_object.isbn = long.Parse ( barcode_works_class.decode_ean13_to_isbn ( isbn ) );
+                            string isbn_temp = barcode_works_class.decode_ean13_to_isbn ( isbn );
+                            _asin_class.static_object.isbn = long.Parse ( isbn_temp [ 9 ] > '9' ? "1" + isbn_temp.Substring ( 0, 9 ) + "0" : isbn_temp );
                         }
 
                         if ( _asin_class.static_object.isbn == 0 )
@@ -2707,6 +2714,8 @@ namespace mivatia
                                 {
                                     ret_obj.list.Add ( loaded_asin );
                                     ret_obj.operation_result = search_result_class.operation_code.FOUND;
+                                    ret_obj.market = _market;
+                                    ret_obj.search_term = search_term;
                                     ret_val = ret_obj;
                                 }
                                 else

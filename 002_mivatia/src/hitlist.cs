@@ -271,7 +271,7 @@ namespace mivatia
 		        {
 		            return false;
 		        }
-                fs       = new FileStream(path, FileMode.Open);
+                fs       = new FileStream(path, FileMode.Open, FileAccess.Read);
 				if ( fs.Length == 0 ) { return false; }
 			    try
 			    {

@@ -331,9 +331,7 @@ namespace mivatia
 		}
 
 		/// <summary>
-		/// Swaps field values between the offer objects, not the list slots, so references held
-		/// elsewhere see the moved contents. Only strictly greater prices swap, so equal prices
-		/// keep their order.
+		/// Only strictly greater prices swap, so equal prices keep their order.
 		/// </summary>
 		public void sort_offers_ascending()
 		{
@@ -344,28 +342,11 @@ namespace mivatia
 			{
 				if (this[i].price > this[i + 1].price)
 				{
-					// Bubble up
-
-					bool t_amazon_flag = this[i].amazon_flag;
-					offer.condition_enum t_condition = this[i].condition;
-					string t_exchange_id = this[i].exchange_id;
-					int t_price = this[i].price;
-					bool t_quantity_flag = this[i].quantity_flag;
-					string t_seller_id = this[i].seller_id;
-
-					this[i].amazon_flag = this[i + 1].amazon_flag;
-					this[i].condition = this[i + 1].condition;
-					this[i].exchange_id = this[i + 1].exchange_id;
-					this[i].price = this[i + 1].price;
-					this[i].quantity_flag = this[i + 1].quantity_flag;
-					this[i].seller_id = this[i + 1].seller_id;
-
-					this[i + 1].amazon_flag = t_amazon_flag;
-					this[i + 1].condition = t_condition;
-					this[i + 1].exchange_id = t_exchange_id;
-					this[i + 1].price = t_price;
-					this[i + 1].quantity_flag = t_quantity_flag;
-					this[i + 1].seller_id = t_seller_id;
+					// Bubble up: the list slots swap, so offer objects shared with other lists
+					// keep their own values.
+					offer t = this[i];
+					this[i] = this[i + 1];
+					this[i + 1] = t;
 
 					// The loop increment turns this into 0, so the scan restarts from the front
 					// after every swap.

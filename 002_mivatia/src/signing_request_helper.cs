@@ -102,7 +102,7 @@ namespace mivatia
         private String GetTimestamp()
         {
             DateTime currentTime = DateTime.UtcNow;
-            String timestamp = currentTime.ToString("yyyy-MM-ddTHH:mm:ssZ");
+            String timestamp = currentTime.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture);
             return timestamp;
         }
 

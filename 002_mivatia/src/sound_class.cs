@@ -93,7 +93,7 @@ namespace mivatia
 
         /// <summary>
         /// Splits on commas and trims each piece, so "lowest, offer" queues "lowest" and "offer".
-        /// Empty pieces are queued as empty strings, and speak throws on those.
+        /// Empty pieces are queued as empty strings, and speak skips those.
         /// </summary>
         public void add(string command)
         {
@@ -193,8 +193,8 @@ namespace mivatia
         }
 
         /// <summary>
-        /// A sales rank of -1 means no rank and is announced as such. When the flag is true the
-        /// exact number is spoken without the "sales rank" prefix. When it is false the rank is cut
+        /// A sales rank of -1 means no rank and is announced as such. When the flag is false the
+        /// exact number is spoken without the "sales rank" prefix. When it is true the rank is cut
         /// down to whole thousands, for example 123456 becomes 123000, which is spoken as "123
         /// thousand".
         /// </summary>
@@ -207,7 +207,7 @@ namespace mivatia
             ArrayList commands = new ArrayList();
             if (a.dynamic_object.sales_rank == -1)
                 add("no,sales,rank,available");
-            else if (_read_rank_in_thousands_flag)
+            else if (!_read_rank_in_thousands_flag)
                 speak_number(a.dynamic_object.sales_rank);
             else
             {
@@ -313,7 +313,7 @@ namespace mivatia
                         speak_decimal_number(a.dynamic_object.new_offers[0].formated_price.ToString(), read_currency_flag, true, a.static_object.market_id, false);
                         break;
                     // Any other command is passed through as clip words. A name that speak does
-                    // not know throws later on the voice thread, not here.
+                    // not know is skipped later on the voice thread.
                     default:
                         add(this_command);
                         break;
@@ -752,8 +752,7 @@ namespace mivatia
         }
 
         /// <summary>
-        /// Maps one word to its recorded clip resource. A word with no clip throws
-        /// NotImplementedException on the voice thread.
+        /// Maps one word to its recorded clip resource. A word with no clip is skipped.
         /// </summary>
         public void speak(string command)
         {
@@ -1015,7 +1014,9 @@ namespace mivatia
                     audio_class.play_sound("voice.gigi.everything.w.wav");
                     break;
                 case "x":
-                    // "x" plays the y clip, and "y" has no case of its own.
+                    audio_class.play_sound("voice.gigi.everything.x.wav");
+                    break;
+                case "y":
                     audio_class.play_sound("voice.gigi.everything.y.wav");
                     break;
                 case "z":
@@ -1081,7 +1082,8 @@ namespace mivatia
 
 
                 default:
-                    throw new System.NotImplementedException("Command:" + command + " is not implemented");
+                    // A word with no clip (such as "no", "available", "sen", "rin") is skipped.
+                    break;
             }
         }
     }

@@ -140,8 +140,8 @@ namespace mivatia
 					else
 					{
 						// A title whose compressed form is over 32 bytes is stored as uppercase
-						// ASCII padded to 32 bytes.
-						string padded_title = title.ToUpper ().PadRight (32, ' ');
+						// ASCII padded or cut to 32 bytes.
+						string padded_title = title.ToUpper ().PadRight (32, ' ').Substring (0, 32);
 						bw.Write (System.Text.Encoding.ASCII.GetBytes (padded_title));
 					}
 				}
