@@ -10,6 +10,7 @@ namespace landatia
         NULL = 2,
         PRICE_ONLY = 3,
         NEW_PRICE = 4,
+        LOWEST_PRICE = FULL_MATCH,
     }
 
     public enum screen_resolution_types : int
@@ -97,13 +98,19 @@ namespace landatia
         SITE = 0,
         PRICE = -240,
         TRIGGERS = -480,
-        INFO = -720
+        INFO = -720,
+        SITE_PANEL = SITE,
+        PRICING_PANEL = PRICE,
+        TRIGGER_PANEL = TRIGGERS,
+        INFO_PANEL = INFO
     }
 
     public enum hitlist_types : int
     {
         WHITE_LIST = 0,
         BLACK_LIST = 1,
+        WHITE_HITLIST = WHITE_LIST,
+        BLACK_HITLIST = BLACK_LIST,
     }
 
     public enum info_types : int

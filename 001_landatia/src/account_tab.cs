@@ -1853,7 +1853,7 @@ namespace landatia
                 ofd.Filter = "text files (*.txt)|*.txt|All files (*.*)|*.*";
 
                 // Show the Dialog.
-                if (ofd.ShowDialog() != DialogResult.OK)
+                if ((DialogResult)Program.main_form_ptr.Invoke(new Func<DialogResult>(ofd.ShowDialog)) != DialogResult.OK)
                 {
                     throw new Exception("No input file available");
                 }
@@ -1984,7 +1984,7 @@ namespace landatia
                 ofd.Filter = "Zip files (*.zip)|*.zip|All files (*.*)|*.*";
 
                 // Show the Dialog.
-                if (ofd.ShowDialog() != DialogResult.OK)
+                if ((DialogResult)Program.main_form_ptr.Invoke(new Func<DialogResult>(ofd.ShowDialog)) != DialogResult.OK)
                 {
                     throw new Exception("No input file available");
                 }

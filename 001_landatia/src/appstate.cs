@@ -17,7 +17,7 @@ namespace landatia
         /// A const is never serialized, whatever its attributes.
         /// </summary>
         [XmlIgnore]
-        public const string application_build_version = "3.22";
+        public const string program_version = "3.22";
         //This number can be checked against to notify users of a new version.
 
         public string db_location = @"\My Documents";
@@ -190,7 +190,7 @@ namespace landatia
         /// This field is serialized, so after a load it holds the version that wrote the file. The
         /// const holds the version now running.
         /// </summary>
-        public string disk_application_build_version = application_build_version;
+        public string disk_application_build_version = program_version;
 
         //This is the fully qualified path to the current installation cab file. When the app starts, it deletes it.
         public string delete_cab_file_path = "";
@@ -227,17 +227,21 @@ namespace landatia
         public string template_selected_location;
         public int template_selected_location_id = 0;
         /// <summary>
-        /// This field is public and not XmlIgnore, so it is part of what Save_State serializes, and
-        /// the per-location counters are stored in its node Tags.
+        /// Save_State keeps it through template_locations_data (XmlSerializer cannot write a
+        /// TreeNode), and the per-location counters are stored in its node Tags.
         /// </summary>
+        [XmlIgnore]
         public TreeNode template_locations;
+        public template_tree_node template_locations_data { get { return template_tree_node.From_Tree_Node(template_locations); } set { template_locations = template_tree_node.To_Tree_Node(value); } }
         public bool template_auto_set_unavailable_price_flag = false;
         public decimal template_long_unavailable_price = 49;
         public bool template_base_price_off_lowest_5_flag = false;
 
         public string template_full_description = "";
 
+        [XmlIgnore]
         public TreeNode template_options = new TreeNode();
+        public template_tree_node template_options_data { get { return template_tree_node.From_Tree_Node(template_options); } set { template_options = template_tree_node.To_Tree_Node(value); } }
 
         public bool template_cent_markdown_flag = true;
         public decimal template_total_markdown_cents = -1;
@@ -261,7 +265,7 @@ namespace landatia
             get
             {
                 return Path.GetDirectoryName( //from the executing assembly, get the directory's path
-                            Assembly.GetExecutingAssembly().GetName().CodeBase);
+                            Assembly.GetExecutingAssembly().Location);
             }
         }
         public static string old_appstate_path

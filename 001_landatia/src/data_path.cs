@@ -43,6 +43,7 @@ namespace landatia
             //
 
             InitializeComponent();
+            CreateHandle(); // the worker's Invoke needs this form's window handle
             Launch_Directory_Thread();
         } // public data_path()
         //When this method is called from another thread, this method is marshaled

@@ -340,7 +340,6 @@ namespace landatia
         	}
         	}
         	
-        delegate void Populate_Pricing_Suggestion_Combobox_Delegate(DataTable list);
         
         /// <summary>
         /// Swaps the screen positions of the 7/8/9 keys with the 1/2/3 keys. Calling it a second
@@ -728,34 +727,17 @@ namespace landatia
         #endregion
 
         #region Multi-threaded Code
-        /// <summary>
-        /// Each delegate below must match the signature of the method that invokes itself through
-        /// it, or Invoke throws at run time.
-        /// </summary>
-        delegate void Update_Market_Image_Control_Delegate(string market_name);
         
         //********************************
         //* Delegate for Account
         //********************************
-        delegate void Toggle_Account_Tab_Download_Rank_Delegate(bool flag);
  
         
         //******************************
         //* Pricing lookup delegates
         //******************************
-        delegate void Clear_Pricing_Entry_Text_Delegate();
-        delegate void Hide_Input_Panel_Delegate();
-        delegate void Set_Manual_Tab_Panel_Position_Delegate(int y);
-        delegate void Set_Price_Tab_Pricing_Panel_Position_Delegate(int x);
-        delegate int Get_Price_Tab_Pricing_Panel_Position_Delegate();
-        delegate void Set_Power_Delegate();
       
    
-      /// <summary>
-      /// Hide_Data_Entry_Combobox uses this delegate despite the different name.
-      /// </summary>
-      delegate void Hide_Down_Data_Entry_Combobox_Delegate();
-	delegate void Toggle_Cellphone_Style_Keypad_On_Manual_Tab_Delegate();
         #endregion
         #endregion
 	}

@@ -1162,7 +1162,7 @@ namespace landatia
         private void site_header_MouseDown(object sender, MouseEventArgs e)
         {
             //Check to see if this panel is on the screen.  If so, do not eval
-            if (Program.main_form_ptr.Get_Price_Tab_Pricing_Panel_Position() == panel_positions.SITE_PANEL)
+            if (Program.main_form_ptr.Get_Price_Tab_Pricing_Panel_Position() == (int)panel_positions.SITE_PANEL)
             {
                 return;
             }
@@ -1179,7 +1179,7 @@ namespace landatia
         private void pricing_header_MouseDown(object sender, MouseEventArgs e)
         {
             //Check to see if this panel is on the screen.  If so, do not eval
-            if (Program.main_form_ptr.Get_Price_Tab_Pricing_Panel_Position() == panel_positions.PRICING_PANEL)
+            if (Program.main_form_ptr.Get_Price_Tab_Pricing_Panel_Position() == (int)panel_positions.PRICING_PANEL)
             {
                 return;
             }
@@ -1195,7 +1195,7 @@ namespace landatia
         private void trigger_header_MouseDown(object sender, MouseEventArgs e)
         {
             //Check to see if this panel is on the screen.  If so, do not eval
-            if (Program.main_form_ptr.Get_Price_Tab_Pricing_Panel_Position() == panel_positions.TRIGGER_PANEL)
+            if (Program.main_form_ptr.Get_Price_Tab_Pricing_Panel_Position() == (int)panel_positions.TRIGGER_PANEL)
             {
                 return;
             }
@@ -1211,7 +1211,7 @@ namespace landatia
         private void info_header_MouseDown(object sender, MouseEventArgs e)
         {
             //Check to see if this panel is on the screen.  If so, do not eval
-            if (Program.main_form_ptr.Get_Price_Tab_Pricing_Panel_Position() == panel_positions.INFO_PANEL)
+            if (Program.main_form_ptr.Get_Price_Tab_Pricing_Panel_Position() == (int)panel_positions.INFO_PANEL)
             {
                 return;
             }

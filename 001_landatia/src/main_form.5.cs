@@ -232,7 +232,7 @@ namespace landatia
 			{	
 				// Statistics are gathered on a worker thread so the form keeps responding. The
 				// busy check above is the only guard against starting a second one.
-				threads.account_operation_thread = new Thread(new ThreadStart(this.account_tab.Show_DB_Statistics));
+				threads.account_operation_thread = new Thread(new ThreadStart(account_tab.Show_DB_Statistics));
 				threads.account_operation_thread.Start();
 			}
 			catch

@@ -9,6 +9,7 @@ namespace landatia
 {
     class melnenix
     {
+        public const long CONDITION_NOT_IN_DATABASE = 16777215;
         /// <summary>
         /// Picks the root folder reporting the most free space as the work folder. It falls back to
         /// "\My Documents" when none reports any space or when enumeration throws.

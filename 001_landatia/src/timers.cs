@@ -115,7 +115,7 @@ namespace landatia
 
             Program.app_state.Check_If_All_Required_Files_Are_Present();
 
-            if ((Program.app_state.device_id != nativeapi.GetDeviceID()) && !Program.app_state.registration_required_flag && double.Parse("3.22") > 3.21)
+            if ((Program.app_state.device_id != nativeapi.GetDeviceID()) && !Program.app_state.registration_required_flag && double.Parse("3.22", System.Globalization.CultureInfo.InvariantCulture) > 3.21)
             {
                 Track_Works.Launch(true, "DeviceID Missmatch");
                 Program.app_state = new appstate();
@@ -286,7 +286,7 @@ namespace landatia
                 long timer_interval = -1;
 
                 DateTime end_time = System.DateTime.Now;
-                DateTime start_time = Convert.ToDateTime(Program.app_state.automatic_update_time);
+                DateTime start_time = Convert.ToDateTime(Program.app_state.automatic_update_time, System.Globalization.CultureInfo.InvariantCulture);
                 System.TimeSpan diff;
                 diff = start_time.Subtract(end_time); // get the difference between the two dates
                 diff.Duration();
@@ -370,7 +370,7 @@ namespace landatia
             }
 
 
-            pricing_pannel_moving_timer.Interval = 0;
+            pricing_pannel_moving_timer.Interval = 1;
             pricing_pannel_moving_timer.Enabled = flag;
         }
 

@@ -964,7 +964,7 @@ namespace landatia
             expert_mode_check.Checked = Program.app_state.expert_mode_flag;
             email_db_files_to_me_check.Checked = Program.app_state.email_db_files_flag;
             enable_automatic_data_updates_check.Checked = Program.app_state.enable_automatic_data_updates_check;
-            automatic_update_time_picker.Value = System.Convert.ToDateTime( Program.app_state.automatic_update_time);
+            automatic_update_time_picker.Value = System.Convert.ToDateTime( Program.app_state.automatic_update_time, System.Globalization.CultureInfo.InvariantCulture);
             search_amazon_if_item_not_found_check.Checked = Program.app_state.lookup_amazon_if_data_not_found_flag;
             always_search_amazon_first_check.Checked = Program.app_state.always_search_amazon_first_flag;
             show_tips_check.Checked = Program.app_state.show_tips_flag;

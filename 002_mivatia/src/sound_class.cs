@@ -1082,7 +1082,10 @@ namespace mivatia
 
 
                 default:
-                    // A word with no clip (such as "no", "available", "sen", "rin") is skipped.
+                    // A clip queued by its file name (landatia's Voice_Queue_Class) plays as it is;
+                    // a word with no clip (such as "no", "available", "sen", "rin") is skipped.
+                    if (command.EndsWith(".wav"))
+                        audio_class.play_sound(command);
                     break;
             }
         }

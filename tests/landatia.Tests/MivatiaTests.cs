@@ -8,7 +8,7 @@ using System.Threading;
 using mivatia;
 using Xunit;
 
-namespace landatia.Tests
+namespace mivatia.Tests
 {
     public class MivatiaTests
     {
