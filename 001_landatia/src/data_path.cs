@@ -165,8 +165,8 @@ namespace landatia
 
                 try
                 {
-                    // all the logical storage locations
-                    string[] arr_dirs = Directory.GetDirectories("\\");
+                    // all the logical storage locations (the root is "\\" on the device, "/" here)
+                    string[] arr_dirs = Directory.GetDirectories(Path.DirectorySeparatorChar.ToString());
                     for (int i = 0; i < arr_dirs.Length; i++)
                     {
                         TreeNode node = new TreeNode();

@@ -33,7 +33,7 @@ namespace landatia
           manual_low_price1.Text = low_price_label.Text;
           // The price control is set from the same stored value, and is reset to 0 when there is
           // no price.
-          inventory_price_control.Value = (decimal)(Program.app_state.long_lowest_price / 100);
+          inventory_price_control.Value = (decimal)Program.app_state.long_lowest_price / 100;
         }
         else
         {

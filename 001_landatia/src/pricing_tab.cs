@@ -312,6 +312,9 @@ namespace landatia {
                 // a 12 character code is looked up as UPC, a 13 character code as EAN or ISBN-13.
                 if (Program.app_state.last_data_entry_value != data)
                 {
+                    // An online hit fills no condition, preorder or weight fields, so none is left over from the last item.
+                    Program.app_state.lowest_seller_condition_id1 = Program.app_state.lowest_seller_condition_id2 = Program.app_state.lowest_seller_condition_id3 = Program.app_state.lowest_seller_condition_id4 = Program.app_state.lowest_seller_condition_id5 = 0;
+                    Program.app_state.preorder_condition_id = Program.app_state.preorder_quantity = 0; Program.app_state.long_weight = -1;
                     switch (data.Length)
                     {
                         case 12:

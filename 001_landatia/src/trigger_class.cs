@@ -153,6 +153,7 @@ namespace landatia
                            calculated_price= lowest_price;
                         }
                      }
+                     trigger_result.triggered_price= calculated_price;
 
                      // A max_rank of 16383 takes the no-rank path instead of the level table.
                      if (max_rank == 16383)
