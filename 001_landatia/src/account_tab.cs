@@ -1150,7 +1150,8 @@ namespace landatia
             catch (Exception ex)
             {
                 Voice_Queue_Class.Gentle_Record_Present_But_Doesnt_Meet_Trigger_Criteria_Error();
-                switch (ex.Message)
+                // An aborted thread's exceptions carry other messages than "ThreadAbortException" here; its state tells.
+                switch ((Thread.CurrentThread.ThreadState & System.Threading.ThreadState.AbortRequested) != 0 ? "ThreadAbortException" : ex.Message)
                 {
                     case ("ThreadAbortException"):
                         Program.main_form_ptr.Insert_Message_In_Account_Tree("Operation aborted");

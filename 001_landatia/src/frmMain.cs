@@ -140,6 +140,7 @@ namespace landatia
 		private System.Windows.Forms.MenuItem generate_sample_hitlist_menu;
 		public System.Windows.Forms.Label manual_code;
 		private System.Windows.Forms.MenuItem import_data_menu;
+		private System.Windows.Forms.MenuItem load_white_hitlist_menu;
 		private System.Windows.Forms.MenuItem load_black_hitlist_menu;
 		private System.Windows.Forms.MenuItem repricing_inventory_template_menu;
 		private System.Windows.Forms.MenuItem menuItem16;

@@ -36,6 +36,7 @@ namespace landatia
             this.show_db_stats_menu = new System.Windows.Forms.MenuItem();
             this.menuItem12 = new System.Windows.Forms.MenuItem();
             this.import_data_menu = new System.Windows.Forms.MenuItem();
+            this.load_white_hitlist_menu = new System.Windows.Forms.MenuItem();
             this.load_black_hitlist_menu = new System.Windows.Forms.MenuItem();
             this.generate_sample_hitlist_menu = new System.Windows.Forms.MenuItem();
             this.hitlist_menu = new System.Windows.Forms.MenuItem();
@@ -424,21 +425,28 @@ namespace landatia
             // hitlist_menu
             // 
             this.hitlist_menu.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.load_white_hitlist_menu,
             this.load_black_hitlist_menu,
             this.generate_sample_hitlist_menu});
             this.hitlist_menu.Index = 7;
             this.hitlist_menu.Text = "Hit List";
             this.hitlist_menu.Click += new System.EventHandler(this.hitlist_menu_Click);
             // 
+            // load_white_hitlist_menu
+            // 
+            this.load_white_hitlist_menu.Index = 0;
+            this.load_white_hitlist_menu.Text = "Load White Hit List";
+            this.load_white_hitlist_menu.Click += new System.EventHandler(this.load_white_hitlist_menu_Click);
+            // 
             // load_black_hitlist_menu
             // 
-            this.load_black_hitlist_menu.Index = 0;
+            this.load_black_hitlist_menu.Index = 1;
             this.load_black_hitlist_menu.Text = "Load Black Hit List";
             this.load_black_hitlist_menu.Click += new System.EventHandler(this.load_black_hitlist_menu_Click);
             // 
             // generate_sample_hitlist_menu
             // 
-            this.generate_sample_hitlist_menu.Index = 1;
+            this.generate_sample_hitlist_menu.Index = 2;
             this.generate_sample_hitlist_menu.Text = "Generate Sample Hit List";
             this.generate_sample_hitlist_menu.Click += new System.EventHandler(this.generate_sample_hitlist_menu_Click);
             // 
@@ -671,7 +679,6 @@ namespace landatia
             this.trigger_header.Size = new System.Drawing.Size(58, 20);
             this.trigger_header.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.trigger_header.TabIndex = 2;
-            this.trigger_header.Click += new System.EventHandler(this.trigger_header_Click);
             this.trigger_header.MouseDown += new System.Windows.Forms.MouseEventHandler(this.trigger_header_MouseDown);
             this.trigger_header.MouseUp += new System.Windows.Forms.MouseEventHandler(this.trigger_header_MouseUp);
             // 
@@ -1025,6 +1032,7 @@ namespace landatia
             this.lowest_price1_picture.Size = new System.Drawing.Size(16, 16);
             this.lowest_price1_picture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.lowest_price1_picture.TabIndex = 24;
+            this.lowest_price1_picture.Click += new System.EventHandler(this.lowest_price_picture_label_Click);
             // 
             // low_price_label
             // 
@@ -1040,6 +1048,7 @@ namespace landatia
             this.lowest_price2_picture.Size = new System.Drawing.Size(16, 16);
             this.lowest_price2_picture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.lowest_price2_picture.TabIndex = 26;
+            this.lowest_price2_picture.Click += new System.EventHandler(this.lowest_price2_picture_label_Click);
             // 
             // low_price_label2
             // 
@@ -1055,6 +1064,7 @@ namespace landatia
             this.lowest_price3_picture.Size = new System.Drawing.Size(16, 16);
             this.lowest_price3_picture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.lowest_price3_picture.TabIndex = 28;
+            this.lowest_price3_picture.Click += new System.EventHandler(this.lowest_price3_picture_label_Click);
             // 
             // low_price_label3
             // 

@@ -343,9 +343,9 @@ namespace landatia
             return db_messages.EVERYTHING_OK;
         }
         /// <summary>
-        /// Counts records per catalog id in a file of 78 + code_size byte records, where the id is
-        /// 2 ASCII characters at offset 32 + code_size. Each id from the catalog file starts at 0.
-        /// An empty or misaligned file gives an empty table.
+        /// Counts records per catalog id in a pricing file of find_record's 78-byte records, where
+        /// the id is the top byte of the new-price word at offset 32. Each id from the catalog file
+        /// starts at 0. An empty or misaligned file gives an empty table.
         /// </summary>
         public static Hashtable get_catalog_item_count(int code_size, string file_path, melnenix.Progress_Bar_Handler progress)
         {
@@ -362,7 +362,7 @@ namespace landatia
                 }
 
                 
-                int item_size = 78 + code_size;
+                int item_size = 78;
                 // Reads 10000 records per pass, and progress is reported after each pass with the
                 // records counted so far.
                 byte[] data = new byte[item_size * 10000];
@@ -380,7 +380,7 @@ namespace landatia
                 }
 
 
-                int catalog_id_offset = 32 + code_size;
+                int catalog_id_offset = 32;
                 int items_processed = 0;
                 Int64 bytes_read;
                 int changed_offset = 0;
@@ -395,7 +395,7 @@ namespace landatia
                     changed_offset = 0;
                     while (changed_offset < bytes_read)
                     {
-                        key = encoding.GetString(data, catalog_id_offset + changed_offset, 2).Trim();
+                        key = (BitConverter.ToInt32(data, catalog_id_offset + changed_offset) >> 24).ToString();
                         catalog_count[key] = (int)catalog_count[key] + 1;
                         changed_offset += item_size;
                     }
