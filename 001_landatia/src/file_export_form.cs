@@ -350,7 +350,7 @@ namespace landatia
 		/// <summary>
 		/// Launch_Populate_Export_Tree runs this on a new thread, but it immediately re-invokes
 		/// itself on the UI thread because it changes the tree view. An empty tree fills the top
-		/// level from the root "\". Otherwise it fills the children of the selected node.
+		/// level from the file system root. Otherwise it fills the children of the selected node.
 		/// </summary>
 		public void Initialize_File_Directory_Structure()
 		{
@@ -368,7 +368,7 @@ namespace landatia
 				string dir_name = null; 
 				if (this.export_tree_view.Nodes.Count == 0)
 				{
-					dir_name = @"\";
+					dir_name = Path.DirectorySeparatorChar.ToString(); // "\" on the device, "/" under Mono
 					this.export_tree_view.Nodes.Clear();
 					string[] sub_directories = Directory.GetDirectories(dir_name);
 					for (int i=0; i<sub_directories.Length; i++)
@@ -546,7 +546,7 @@ namespace landatia
 				string current_directory = "";
 				if (this.export_tree_view.SelectedNode == null)
 				{
-					current_directory = @"\";
+					current_directory = Path.DirectorySeparatorChar.ToString();
 				}
 				else
 				{

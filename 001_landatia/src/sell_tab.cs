@@ -268,7 +268,8 @@ namespace landatia
                     {
                         file_data = file_data.Substring(file_data.IndexOf("\r\n") + 2);
                     }
-                    using (StreamWriter sw = new StreamWriter(Program.app_state.current_export_path, Program.app_state.current_export_file_append, Encoding.Default))
+                    // UTF-8 without a byte-order mark, as Manage_Inventory sends it (under Mono Encoding.Default writes one before "sku").
+                    using (StreamWriter sw = new StreamWriter(Program.app_state.current_export_path, Program.app_state.current_export_file_append, new UTF8Encoding(false)))
                     {
                         sw.Write(file_data);
                     }
@@ -317,7 +318,9 @@ namespace landatia
                         Program.app_state.Save_State();
                         Program.main_form_ptr.Load_Sell_Tab_Listings_And_Display_In_Sell_Tree_Control(true, -1);
                         Program.main_form_ptr.Insert_Message_In_Sell_Tree(total_listings.ToString() + " products uploaded");
-                        Program.main_form_ptr.Insert_Message_In_Sell_Tree(result);
+                        // A tree node shows one line, so the server's report goes in line by line.
+                        foreach (string line in result.Split('\n'))
+                            if (line.Trim().Length != 0) Program.main_form_ptr.Insert_Message_In_Sell_Tree(line.Trim());
                     }
                 }
             }
