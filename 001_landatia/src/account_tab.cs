@@ -1828,11 +1828,12 @@ namespace landatia
                             break;
                     }
 
-                    output_fi = new FileInfo(output_path);
+                    // The write test uses a name beside the list, so the current list stays until a new one is made.
+                    output_fi = new FileInfo(output_path + ".~test");
                     invalid_md5_stream_writer = output_fi.CreateText();
                     invalid_md5_stream_writer.Write("test");
                     invalid_md5_stream_writer.Close();
-                    output_fi = new FileInfo(output_path);
+                    output_fi = new FileInfo(output_path + ".~test");
                     if (output_fi.Exists)
                         output_fi.Delete();
                     else

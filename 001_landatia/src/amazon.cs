@@ -280,10 +280,13 @@ namespace landatia
 
             string response_xml = "";
             string send_url = "";
-            // Leading zeros are lost in the ulong, so a 10-digit ISBN starting with 0 arrives as 9
-            // digits. It then takes no case, and with send_url empty every fetch returns null and
-            // the lookup returns false.
+            // Leading zeros are lost in the ulong, so a 12-digit UPC or a 10-digit ISBN starting
+            // with 0 arrives one digit short; the zero is put back before the length is matched.
             string code_string = code.ToString();
+            if (code_string.Length == 11 || code_string.Length == 9)
+            {
+                code_string = "0" + code_string;
+            }
 
             try
             {

@@ -270,7 +270,12 @@ namespace landatia
         {
             // A node is accepted only if a probe file can be written there. On success the field
             // takes the path and its subfolders are loaded; otherwise the field keeps its previous
-            // value.
+            // value. Only a user's pick counts: a tree may select its first node by itself
+            // when it gets focus.
+            if (e.Action == TreeViewAction.Unknown)
+            {
+                return;
+            }
             if (Test_DB_Location((string)main_path_tree.SelectedNode.Tag) == true)
             {
                 Show_Current_Location((string)main_path_tree.SelectedNode.Tag);

@@ -571,12 +571,12 @@ namespace landatia
         	}
         	
         	// The panel's x is kept in 240-pixel-wide units and scaled by whole multiples of that
-        	// width. At 480 pixels the divider is 2, so x = 10 sets Left to 20. At 320 pixels, 320
+        	// width, the form's own (the device's full screen). At 480 pixels the divider is 2, so x = 10 sets Left to 20. At 320 pixels, 320
         	// / 240 truncates to 1, so no scaling happens. At 240 or narrower the divider stays 1.
         	int xdivider = 1;
-		    if (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width > 240)
+		    if (this.ClientSize.Width > 240)
     		{
-       			xdivider = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width / 240; 
+       			xdivider = this.ClientSize.Width / 240; 
    			}
         	
         	pricing_panel.Left = (int)((int)x * xdivider);
@@ -607,9 +607,9 @@ namespace landatia
         	// trip drifts. The divider is at least 1, so the division cannot be by zero. A Left
         	// set elsewhere is truncated: Left 21 at width 480 reads back as 10.
         	int xdivider = 1;
-        	if (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width > 240)
+        	if (this.ClientSize.Width > 240)
     		{
-       			xdivider = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width / 240; 
+       			xdivider = this.ClientSize.Width / 240; 
    			}
         	
         	x = pricing_panel.Left / xdivider;

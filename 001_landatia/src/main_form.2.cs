@@ -8,6 +8,9 @@ namespace landatia
 	{
         #region Event Handlers and main_form specific functions.
 
+        // Set while code loads the catalog's price and rank into their up-downs.
+        private bool catalog_values_loading = false;
+
         private void account_catalog_combobox_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			try
@@ -34,9 +37,11 @@ namespace landatia
                 }
 
                 // These assignments raise ValueChanged on the rank and price controls. Those
-                // handlers write nothing here because the controls are not focused.
+                // handlers write nothing here because catalog_values_loading is set.
+                catalog_values_loading = true;
                 account_catalog_price.Value = (decimal) price;
 				account_catalog_rank.Value  = (decimal) rank;
+                catalog_values_loading = false;
 
 				account_catalog_rank_text.Text = melnenix.convert_rank( (int) account_catalog_rank.Value);
                 account_catalog_price_text.Text = melnenix.convert_price_as_string((int)account_catalog_price.Value, false, Program.app_state.amazon_marketplace_name, false);
@@ -50,9 +55,8 @@ namespace landatia
 		private void account_catalog_rank_ValueChanged(object sender, EventArgs e)
 		{
 			// Assigning Value from code, as the combobox handler does, also raises ValueChanged.
-			// Only edits made while the control has focus change the step size or write back to
-			// download_param_list.
-			if ( account_catalog_rank.Focused )
+			// Only the user's edits change the step size or write back to download_param_list.
+			if ( !catalog_values_loading )
 			{
 				account_catalog_rank_text.Text = melnenix.convert_rank( (int) account_catalog_rank.Value);
 

@@ -858,10 +858,10 @@ namespace landatia
                                 }
                                 break;
                             default:
-                                if (pricing_entry_text.Focused == false)
+                                if (pricing_entry_text.Focused == false && !char.IsControl(e.KeyChar))
                                 {
                                     e.Handled = true;
-                                    // Every other character is appended as typed, digit or not.
+                                    // Every other printable character is appended as typed, digit or not.
                                     appstate.text_entry_accumulator += e.KeyChar;
                                     pricing_entry_text.Text = appstate.text_entry_accumulator;
                                 }
@@ -936,8 +936,11 @@ namespace landatia
 
                                 default:
                                     e.Handled = true;
+                                    if (!char.IsControl(e.KeyChar))
+                                    {
                                         appstate.text_entry_accumulator += e.KeyChar;
                                         sell_tab_entry_field.Text = appstate.text_entry_accumulator;
+                                    }
                                     break;
                             }
                         }
@@ -1079,7 +1082,7 @@ namespace landatia
                                 }
                                 break;
                             default:
-                                if (pricing_entry_text.Focused == false)
+                                if (pricing_entry_text.Focused == false && !char.IsControl(e.KeyChar))
                                 {
                                     e.Handled = true;
                                     appstate.text_entry_accumulator += e.KeyChar;

@@ -180,6 +180,7 @@ namespace landatia
 				sell_tab.Evaluate_Data_Entry_String_And_Add_Item_For_Sale(
 					Program.main_form_ptr.sell_tab_entry_field.Text);
 				Program.main_form_ptr.sell_tab_entry_field.Text = "";
+				appstate.text_entry_accumulator = "";
 			}
 			catch
 			{}
@@ -253,10 +254,10 @@ namespace landatia
 					return;
 				}
 
-				// A 240-pixel-wide screen is treated as the layout's native size and is left
-				// alone. Any other width, narrower or wider, gets stretched images and a doubled
-				// image list.
-				if(Screen.PrimaryScreen.Bounds.Width == 240)
+				// A 240-pixel-wide form (the device's full screen) is the layout's native size and
+				// is left alone. Any other width, narrower or wider, gets stretched images and a
+				// doubled image list.
+				if(this.ClientSize.Width == 240)
 				{
 					return;
 				}

@@ -410,8 +410,10 @@ namespace landatia
               Program.app_state.download_param_list.Update_Catalog_Values(i,price_selector, rank_selector);
             }//if
 
+            catalog_values_loading = true;
             account_catalog_price.Value = price_selector;
             account_catalog_rank.Value = rank_selector;
+            catalog_values_loading = false;
           }//if
         }//for i
 
@@ -1042,9 +1044,9 @@ namespace landatia
     private void account_catalog_price_ValueChanged(object sender, System.EventArgs e)
     {
       // Only a value typed or stepped by the user is saved. When
-      // Load_Account_Catalog_Download_Controls sets Value while the control lacks focus, the text
-      // and the download parameters are left alone.
-      if (account_catalog_price.Focused)
+      // Load_Account_Catalog_Download_Controls sets Value, the text and the download parameters
+      // are left alone.
+      if (!catalog_values_loading)
       {
         account_catalog_price_text.Text = melnenix.convert_price_as_string((int)account_catalog_price.Value, false, Program.app_state.amazon_marketplace_name,false);
 

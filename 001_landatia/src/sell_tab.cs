@@ -191,6 +191,10 @@ namespace landatia
                 {
                     price += Program.app_state.template_total_markdown_cents / 100;
                 }
+                if (price < 0)
+                {
+                    price = 0; // markdowns larger than the price stop at zero
+                }
             }
 
             long listing_id = Program.app_state.sell_listings.Add(

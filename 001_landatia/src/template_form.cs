@@ -8,14 +8,12 @@ namespace landatia
     /// <summary>
     /// Edits the sell template that new listings take: condition, location (used in SKUs),
     /// shipping flags, description phrases, markdowns off the lowest price and the price used when
-    /// there is no offer. Closing the form stores the values in app_state and saves it; Defaults
-    /// puts back what Create_Default_Sell_Template gives.
+    /// there is no offer. Closing the form stores the values in app_state and saves it.
     /// </summary>
     public class template_form : System.Windows.Forms.Form
     {
         private System.Windows.Forms.MainMenu mainMenu1;
         private System.Windows.Forms.MenuItem done_menu;
-        private System.Windows.Forms.MenuItem defaults_menu;
         private System.Windows.Forms.TabControl template_tab_ctrl;
         private System.Windows.Forms.TabPage item_tab;
         private System.Windows.Forms.TabPage note_tab;
@@ -121,15 +119,6 @@ namespace landatia
             this.Close();
         }
 
-        private void defaults_menu_Click(object sender, System.EventArgs e)
-        {
-            if (DialogResult.No == MessageBox.Show("Restore default template?", "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1))
-                return;
-
-            Program.app_state.Create_Default_Sell_Template();
-            Load_Template_Values();
-        }
-
         private void template_form_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
             Program.app_state.template_condition_id = condition_ids[condition_combo.SelectedIndex];
@@ -175,7 +164,6 @@ namespace landatia
         {
             this.mainMenu1 = new System.Windows.Forms.MainMenu();
             this.done_menu = new System.Windows.Forms.MenuItem();
-            this.defaults_menu = new System.Windows.Forms.MenuItem();
             this.template_tab_ctrl = new System.Windows.Forms.TabControl();
             this.item_tab = new System.Windows.Forms.TabPage();
             this.note_tab = new System.Windows.Forms.TabPage();
@@ -206,17 +194,11 @@ namespace landatia
             // mainMenu1
             // 
             this.mainMenu1.MenuItems.Add(this.done_menu);
-            this.mainMenu1.MenuItems.Add(this.defaults_menu);
             // 
             // done_menu
             // 
             this.done_menu.Text = "Done";
             this.done_menu.Click += new System.EventHandler(this.done_menu_Click);
-            // 
-            // defaults_menu
-            // 
-            this.defaults_menu.Text = "Defaults";
-            this.defaults_menu.Click += new System.EventHandler(this.defaults_menu_Click);
             // 
             // template_tab_ctrl
             // 

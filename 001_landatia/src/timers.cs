@@ -175,6 +175,13 @@ namespace landatia
 
         public static void Force_Database_Files_Check()
         {
+            // The account jobs call this from their worker threads; a timer enabled there would
+            // never tick, so it is enabled on the main form's thread.
+            if (Program.main_form_ptr.InvokeRequired)
+            {
+                Program.main_form_ptr.BeginInvoke(new System.Windows.Forms.MethodInvoker(Force_Database_Files_Check));
+                return;
+            }
             db_check_timer.Interval = 10;
             db_check_timer.Enabled = true;
         }

@@ -115,6 +115,7 @@ namespace landatia
             // the prices, rank or catalog.
             if (preorder_condition_id > 0)
             {
+               trigger_result.triggered_price= lowest_price;
                trigger_result.trigger_sound_path= "default";
                trigger_result.trigger_result= trigger_types.FULL_MATCH;
                return trigger_result;
@@ -189,7 +190,7 @@ namespace landatia
                               //process enabled levels
                               if (max_rank <= this[i].rank[current_level])
                               {
-                                 if (calculated_price >= this[i].price[current_level])
+                                 if (calculated_price >= this[i].price[current_level] && calculated_price < 16777215)
                                  {
                                     //match found @ level current_level
                                     trigger_result.trigger_sound_path= Get_Trigger_Sound (catalog_name, current_level);
@@ -200,10 +201,10 @@ namespace landatia
                            }
                         }
                         // The price beats every enabled level's threshold, but no level matched on
-                        // rank. With no level enabled, max_lowest_price stays 0, so any positive
+                        // rank. No price (16777215) never matches. With no level enabled, max_lowest_price stays 0, so any positive
                         // price gives PRICE_ONLY. Example: thresholds 500 and 1200, price 1300,
                         // rank above both limits: PRICE_ONLY.
-                        if (calculated_price > max_lowest_price)
+                        if (calculated_price > max_lowest_price && calculated_price < 16777215)
                         {
                            if (trigger_result.trigger_result == trigger_types.DUD)
                            {

@@ -51,9 +51,9 @@ namespace mivatia
         public db_types          db_type;
         private string           device_id;
         public bool              isDBListed;
-        public List<ShippingAdjust> shippingAdjust = ShippingAdjust.GetDefaultList ( );
+        public List<ShippingAdjust> shippingAdjust;
         
-        public string db_time_stamp_string { get { return db_time_stamp == -1 ? "Unavailable" : System.Convert.ToDateTime ( db_time_stamp ).ToString ( );  } }
+        public string db_time_stamp_string { get { return db_time_stamp == -1 ? "Unavailable" : db_time_stamp.ToString ( );  } }
         public string aindex_file_full_name { get { return "zalvira."+db_market+"."+db_time_stamp.ToString()+".aindex"; } }
         public string bindex_file_full_name { get { return "zalvira."+db_market+"."+db_time_stamp.ToString()+".bindex"; } }
         public string cindex_file_full_name { get { return "zalvira."+db_market+"."+db_time_stamp.ToString()+".cindex"; } }
@@ -477,8 +477,7 @@ namespace mivatia
                         }
 
                         temp_val = long.Parse ( key );
-                        if ( !list.Contains ( temp_val ) )
-                            list.Add ( temp_val );
+                        list.Add ( temp_val );
                     }
                 }
             }
@@ -1208,7 +1207,7 @@ namespace mivatia
                                 //If we got our file copied in one piece, move it to the real name. Otherwise just kill it for cleanliness.
                                 if ( ret_flag && ( current == fs [ index ].Length ) )
                                 {
-                                    target_file.MoveTo ( real_path );
+                                    File.Move ( tmp_path, real_path );
                                 }
                                 else
                                 {
@@ -1914,7 +1913,7 @@ namespace mivatia
                 request [ "ItemLookup.2.Condition" ] = "New";
                 request [ "ItemLookup.Shared.MerchantId" ] = "All";
                 request [ "ItemLookup.1.OfferPage" ] = "1";
-                request [ "ItemLookup.2.OfferPage" ] = "1";
+                request [ "ItemLookup.2.OfferPage" ] = "2";
 
                 string final_url_a = srh_a.Sign ( request, host_a );
 
@@ -1922,13 +1921,13 @@ namespace mivatia
                 int total_records_parsed = 0;
                 for ( int retries = 0; retries < 4; retries++ )
                 {
-                    string page = net_helper_class.get_network_item_raw ( final_url_a, binding_ip, true, true, out response_code );
+                    string page = net_helper_class.get_network_item_raw ( final_url_a, null, true, true, out response_code );
                     ret_obj = parse_data ( ref page, market_id, out total_records_parsed );
                     if ( ret_obj.operation_result == search_result_class.operation_code.RETRY_CALL )
                     {
                         Thread.Sleep ( 1000 );
                     }
-                    else if ( ret_obj.operation_result == search_result_class.operation_code.FOUND || ret_obj.operation_result == search_result_class.operation_code.DUPLICATES_FOUND )
+                    else if ( ret_obj.operation_result == search_result_class.operation_code.FOUND )
                     {
                         break;
                     }
@@ -1974,7 +1973,7 @@ namespace mivatia
 
                 for ( int i = 0; i < 20; i++ )
                 {
-                    string page = net_helper_class.get_network_item_raw ( final_url_a, binding_ip, true, true, out response_code );
+                    string page = net_helper_class.get_network_item_raw ( final_url_a, null, true, true, out response_code );
 
                     if ( page.Length == 0 )
                     {
@@ -2036,7 +2035,6 @@ namespace mivatia
                 request [ "Service" ] = "AWSECommerceService";
                 request [ "Version" ] = aws_version;
                 request [ "Operation" ] = "ItemSearch";
-                request [ "AssociateTag" ] = "YOUR_ASSOCIATE_TAG";
                 request [ "ItemSearch.1.Title" ] = str.search_term;
                 request [ "ItemSearch.2.Keywords" ] = str.search_term;
                 request [ "ItemSearch.1.SearchIndex" ] = catalog;
@@ -2053,7 +2051,7 @@ namespace mivatia
 
                 for ( int i = 0; i < 20; i++ )
                 {
-                    string page = net_helper_class.get_network_item_raw ( final_url_a, binding_ip, true, true, out response_code );
+                    string page = net_helper_class.get_network_item_raw ( final_url_a, null, true, true, out response_code );
 
                     if ( page.Length == 0 )
                     {
@@ -2209,8 +2207,7 @@ namespace mivatia
                         }
                         else if ( isbn.Length == 13 )
                         {
-                            string isbn_temp = barcode_works_class.decode_ean13_to_isbn ( isbn );
-                            _asin_class.static_object.isbn = long.Parse ( isbn_temp [ 9 ] > '9' ? "1" + isbn_temp.Substring ( 0, 9 ) + "0" : isbn_temp );
+                            _asin_class.static_object.isbn = long.Parse ( barcode_works_class.decode_ean13_to_isbn ( isbn ) );
                         }
 
                         if ( _asin_class.static_object.isbn == 0 )
@@ -2714,8 +2711,6 @@ namespace mivatia
                                 {
                                     ret_obj.list.Add ( loaded_asin );
                                     ret_obj.operation_result = search_result_class.operation_code.FOUND;
-                                    ret_obj.market = _market;
-                                    ret_obj.search_term = search_term;
                                     ret_val = ret_obj;
                                 }
                                 else

@@ -193,8 +193,8 @@ namespace mivatia
         }
 
         /// <summary>
-        /// A sales rank of -1 means no rank and is announced as such. When the flag is false the
-        /// exact number is spoken without the "sales rank" prefix. When it is true the rank is cut
+        /// A sales rank of -1 means no rank and is announced as such. When the flag is true the
+        /// exact number is spoken without the "sales rank" prefix. When it is false the rank is cut
         /// down to whole thousands, for example 123456 becomes 123000, which is spoken as "123
         /// thousand".
         /// </summary>
@@ -207,7 +207,7 @@ namespace mivatia
             ArrayList commands = new ArrayList();
             if (a.dynamic_object.sales_rank == -1)
                 add("no,sales,rank,available");
-            else if (!_read_rank_in_thousands_flag)
+            else if (_read_rank_in_thousands_flag)
                 speak_number(a.dynamic_object.sales_rank);
             else
             {
@@ -292,7 +292,7 @@ namespace mivatia
                             return;
                         }
                         add("lowest, offer");
-                        speak_decimal_number(a.dynamic_object.all_offers[0].formated_price.ToString(), read_currency_flag, true, a.static_object.market_id, false);
+                        speak_decimal_number(a.dynamic_object.all_offers[0].formated_price.ToString(), read_currency_flag, false, a.static_object.market_id, false);
                         break;
                     case "all_prices_first_offer_condition":
                         if (a.dynamic_object.all_offers.Count == 0)
@@ -310,7 +310,7 @@ namespace mivatia
                             return;
                         }
                         add("new, offer");
-                        speak_decimal_number(a.dynamic_object.new_offers[0].formated_price.ToString(), read_currency_flag, true, a.static_object.market_id, false);
+                        speak_decimal_number(a.dynamic_object.new_offers[0].formated_price.ToString(), read_currency_flag, false, a.static_object.market_id, false);
                         break;
                     // Any other command is passed through as clip words. A name that speak does
                     // not know is skipped later on the voice thread.
@@ -687,7 +687,8 @@ namespace mivatia
                 }
 
                 // With read_single_decimal_flag false, a single decimal digit becomes cents, so
-                // "3.5" reads as 50 rather than 5. Callers in this file pass true.
+                // "3.5" reads as 50 rather than 5. Callers in this file pass false: formated_price
+                // gives "3.5" for 350 hundredths.
                 if (decimal_part.Length == 1 && read_single_decimal_flag == false)
                     decimal_part += "0";
                 // A whole part of 0 is not spoken, so "0.99" reads as just "and 99 cents". An
@@ -1014,9 +1015,7 @@ namespace mivatia
                     audio_class.play_sound("voice.gigi.everything.w.wav");
                     break;
                 case "x":
-                    audio_class.play_sound("voice.gigi.everything.x.wav");
-                    break;
-                case "y":
+                    // "x" plays the y clip, and "y" has no case of its own.
                     audio_class.play_sound("voice.gigi.everything.y.wav");
                     break;
                 case "z":

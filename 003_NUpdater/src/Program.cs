@@ -16,12 +16,17 @@ namespace NUpdater
             try
             {
                 int procId = Convert.ToInt32(args[0]); //wait for program to exit
-                Process proc = Process.GetProcessById(procId);
+                Process proc = null;
+                try { proc = Process.GetProcessById(procId); }
+                catch (ArgumentException) { } // the process has already exited: go on
                 // Waits so files of the running tool are no longer locked before overwriting.
-                proc.WaitForExit();
-                // Mono returns from WaitForExit at once for a process that is not its own child.
-                while (!proc.HasExited)
-                    System.Threading.Thread.Sleep(100);
+                if (proc != null)
+                {
+                    proc.WaitForExit();
+                    // Mono returns from WaitForExit at once for a process that is not its own child.
+                    while (!proc.HasExited)
+                        System.Threading.Thread.Sleep(100);
+                }
                 FileInfo file = new FileInfo(args[1]); //check if update file exists
                 if (file.Exists)
                 {

@@ -1,4 +1,4 @@
-// Stand-in for Amazon's product lookup (http://xml-<market>.amznxslt.com/onca/xml, ItemLookup/ItemSearch through the pricing stylesheets): answers from amazon_items.txt in the stylesheet-reduced shape.
+// Stand-in for Amazon's product lookup (http://xml-<market>.amznxslt.com/onca/xml, ItemLookup/ItemSearch through the pricing stylesheets): answers from amazon_items.txt in the stylesheet-reduced shapes of the program and of mivatia's live search.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -66,6 +66,10 @@ namespace stub_servers
         public static http_response Handle(http_request request)
         {
             string operation = request.Get_Query_Value("Operation");
+            if (request.Get_Query_Value("ItemLookup.Shared.IdType") != "" || request.Get_Query_Value("ItemSearch.1.Title") != "")
+            {
+                return Handle_Batch(request, operation);
+            }
             string id_type = request.Get_Query_Value("IdType");
             string code = operation == "ItemSearch" ? request.Get_Query_Value("Keywords") : request.Get_Query_Value("ItemId");
             item found = null;
@@ -99,6 +103,57 @@ namespace stub_servers
             }
             reply.Append("</r>");
             return new http_response(200, "text/xml; charset=utf-8", reply.ToString());
+        }
+
+        /// <summary>
+        /// mivatia's signed batch calls: ItemLookup by UPC, EAN (an ISBN's 978 code) or ASIN (ItemLookup.Shared.IdType/ItemId),
+        /// ItemSearch by a piece of the title (ItemSearch.1.Title, also sent as ItemSearch.2.Keywords). Answered in the token shape of
+        /// its live-search stylesheets: one I{...}I per request and item with a{asin} G{group} t{title} r{rank} i{isbn} u{upc}, the
+        /// condition counts N/U/C/R, O{offers in the block} and each offer o{p{price}c{condition}}o; the first request (all
+        /// conditions) lists the offer prices as used (UG) and the new price, the second (new only) the new price. An unknown
+        /// code answers e{...}e and no item.
+        /// </summary>
+        private static http_response Handle_Batch(http_request request, string operation)
+        {
+            string id_type = operation == "ItemSearch" ? "Title" : request.Get_Query_Value("ItemLookup.Shared.IdType");
+            string code = operation == "ItemSearch" ? request.Get_Query_Value("ItemSearch.1.Title") : request.Get_Query_Value("ItemLookup.Shared.ItemId");
+            List<item> found = new List<item>();
+            foreach (item candidate in items)
+            {
+                if (((id_type == "Title" && candidate.title.IndexOf(code, StringComparison.OrdinalIgnoreCase) != -1)
+                    || (id_type == "UPC" && candidate.upc == code)
+                    || (id_type == "EAN" && candidate.isbn.Length == 10 && code.Length == 13 && code.StartsWith("978" + candidate.isbn.Substring(0, 9)))
+                    || (id_type == "ASIN" && string.Equals(candidate.asin, code, StringComparison.OrdinalIgnoreCase)))
+                    && !found.Exists(f => f.asin == candidate.asin))
+                {
+                    found.Add(candidate);
+                }
+            }
+            Console.WriteLine("amazon lookup: " + request.host + " " + operation + " " + id_type + " " + code + " -> " + (found.Count == 0 ? "no item" : string.Join(",", found.ConvertAll(f => f.asin))));
+            Console.Out.Flush();
+
+            StringBuilder reply = new StringBuilder(found.Count == 0 ? "e{AWS.ECommerceService.NoExactMatches}e" : "");
+            for (int request_number = 1; request_number <= 2; request_number++)
+            {
+                foreach (item f in found)
+                {
+                    int new_count = f.new_price.Length > 0 ? 1 : 0;
+                    int used_count = Math.Max(0, int.Parse(f.total_offers) - new_count);
+                    string[] used_prices = request_number == 1 ? f.offer_prices : new string[0];
+                    reply.Append("I{a{" + f.asin + "}G{" + f.product_group + "}t{" + f.title + "}r{" + f.sales_rank + "}i{" + f.isbn + "}u{" + f.upc + "}");
+                    reply.Append("N{" + new_count + "}U{" + used_count + "}C{0}R{0}O{" + (used_prices.Length + new_count) + "}");
+                    foreach (string price in used_prices)
+                    {
+                        reply.Append("o{p{" + price.Trim() + "}c{UG}}o");
+                    }
+                    if (new_count == 1)
+                    {
+                        reply.Append("o{p{" + f.new_price + "}c{N}}o");
+                    }
+                    reply.Append("}I");
+                }
+            }
+            return new http_response(200, "text/plain; charset=utf-8", reply.ToString());
         }
     }
 }

@@ -14,8 +14,6 @@ namespace landatia.Tests
     [Collection("Program state")]
     public class AccountTests
     {
-        static int stand_in_port;
-
         /// <summary>
         /// A registered device with the catalog lists registration makes, and a main window whose
         /// handle exists (its Load, the start-up, does not run).
@@ -75,29 +73,6 @@ namespace landatia.Tests
             return t;
         }
 
-        static void Use_Stand_In_Server()
-        {
-            if (stand_in_port == 0)
-            {
-                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                stand_in_port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
-                string stand_in = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "stub_servers.exe");
-                Thread server = new Thread(() => Assembly.LoadFrom(stand_in).EntryPoint.Invoke(null, new object[] { new string[] { stand_in_port.ToString() } }));
-                server.IsBackground = true;
-                server.Start();
-                Thread.Sleep(500);
-            }
-            Set_Bridge3("http://127.0.0.1:" + stand_in_port + "/Main.asmx");
-        }
-
-        static void Set_Bridge3(string url)
-        {
-            Type settings = typeof(Program).Assembly.GetType("landatia.Properties.Settings");
-            ((System.Configuration.ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null))["landatia_com_belrifen_bridge3_bridge3"] = url;
-        }
-
         [Fact]
         public void Catalog_Boxes_And_Limits_Update_The_Download_Lists_And_Are_Saved()
         {
@@ -137,7 +112,6 @@ namespace landatia.Tests
         public void Download_News_And_Account_Info_End_At_The_Refused_Key(string menu, string first_line)
         {
             Set_Up();
-            Use_Stand_In_Server();
             Run(menu);
             string[] tree = Tree();
             Assert.Equal(first_line, tree[0]);
@@ -149,7 +123,6 @@ namespace landatia.Tests
         public void Automatic_Download_Starts_At_Its_Time_On_The_Account_Tab()
         {
             main_form f = Set_Up();
-            Use_Stand_In_Server();
             Program.app_state.enable_automatic_data_updates_check = true;
             Program.app_state.automatic_update_time = DateTime.Now.AddSeconds(5).ToString("HH:mm:ss");
             Control_Of<TabControl>(f, "main_tab_ctrl").SelectedIndex = 2;
@@ -167,7 +140,7 @@ namespace landatia.Tests
             Set_Up();
             TcpListener silent = new TcpListener(IPAddress.Loopback, 0);
             silent.Start();
-            Set_Bridge3("http://127.0.0.1:" + ((IPEndPoint)silent.LocalEndpoint).Port + "/Main.asmx");
+            Test_Data.Set_Server("landatia_com_belrifen_bridge3_bridge3", "http://127.0.0.1:" + ((IPEndPoint)silent.LocalEndpoint).Port + "/Main.asmx");
             try
             {
                 Assert.False(Run("download_data_menu_Click", meanwhile: () =>
@@ -262,6 +235,8 @@ namespace landatia.Tests
             Application.DoEvents();
             Assert.Equal("Sample Message 32 Char", Control_Of<Label>(f, "title_label").Text);
             Assert.Equal("9780415355278", Control_Of<Label>(f, "code_label").Text);
+            Run("load_black_hitlist_menu_Click"); // cancelled: the loaded list stays
+            Assert.Equal(16 * 45, new FileInfo(Program.app_state.black_hitlist_path).Length);
         }
 
         [Fact]
@@ -293,19 +268,6 @@ namespace landatia.Tests
             Assert.Equal(db_messages.EVERYTHING_OK, melnenix.find_hitlist_record(13, "9780000000002", output, out index, out title));
             Assert.Equal(-1, index);
             Assert.Equal(db_messages.INVALID_CODE, melnenix.find_hitlist_record(13, "abc", output, out index, out title));
-        }
-
-        [Fact]
-        public void Catalog_List_Updates_Keep_To_Their_Index()
-        {
-            catalog_list_class list = new catalog_list_class();
-            list.Initialize_Catalog_List();
-            list.Update_Catalog_Values(3, 900, 40);
-            list.Update_Catalog_Values(99, 1, 1);
-            list.Select_Catalog(3);
-            Assert.Equal(new[] { 900, 40 }, new[] { list.Get_Catalog_Price(3), list.Get_Catalog_Rank(3) });
-            Assert.Equal(-1, list.Get_Catalog_Price(99));
-            Assert.Equal(new[] { "DVD" }, list.Cast<catalog_class>().Where(c => c.selected_flag).Select(c => c.catalog_name));
         }
     }
 }

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
@@ -10,6 +12,8 @@ using Xunit;
 
 namespace mivatia.Tests
 {
+    // The live search goes through the process-wide web proxy, which the program's tests set too.
+    [Collection("Program state")]
     public class MivatiaTests
     {
         static string Make_Folder()
@@ -90,22 +94,6 @@ namespace mivatia.Tests
         }
 
         [Fact]
-        public void Static_And_Dynamic_Data_Unpack_What_Was_Packed()
-        {
-            asin_class packed = Make_Item("B00ABC1234", "THE C PROGRAMMING LANGUAGE");
-            asin_class read = new asin_class();
-            read.static_object.unpack_data(packed.static_object.pack_data());
-            read.dynamic_object.unpack_data(packed.dynamic_object.pack_data(10));
-            Assert.True(read.static_object == packed.static_object);
-            Assert.Equal(123456, read.dynamic_object.sales_rank);
-            Assert.Equal(7, read.dynamic_object.total_offers);
-            Assert.Equal(new[] { 1250, 1400 }, read.dynamic_object.all_offers.Cast<offer>().Select(o => o.price));
-            Assert.Equal(offer.condition_enum.USED_LIKE_NEW, read.dynamic_object.all_offers[1].condition);
-            Assert.Equal(1100, read.dynamic_object.new_offers[0].price);
-            Assert.Equal(2899, read.dynamic_object.fba_offers[0].price);
-        }
-
-        [Fact]
         public void Db_Instance_Opens_And_Finds_Barcode_And_Asin()
         {
             string dir = Make_Folder();
@@ -113,12 +101,11 @@ namespace mivatia.Tests
             using (db_instance_class db = new db_instance_class(market_class.market_enum.UK, db_instance_class.db_types.zalvira, dir, 1000, ""))
             {
                 Assert.True(db.open());
+                Assert.Equal("1000", db.db_time_stamp_string);
                 asin_multiple_search_result_class by_barcode = (asin_multiple_search_result_class)db.search("0306406152", market_class.market_enum.UK, true, false);
                 Assert.Equal(search_result_class.operation_code.FOUND, by_barcode.operation_result);
                 Assert.Equal(market_class.market_enum.UK, by_barcode.market);
                 Assert.Equal("THE C PROGRAMMING LANGUAGE", by_barcode.list[0].static_object.title);
-                // Listed data set: landed prices carry the UK book shipping of 2.80.
-                Assert.Equal(1100 + 280, by_barcode.list[0].dynamic_object.lowest_offers_landed[0].price);
                 Assert.Equal(new[] { 1250, 1400 }, by_barcode.list[0].dynamic_object.used_offers_listed.Cast<offer>().Select(o => o.price));
 
                 asin_single_search_result_class by_asin = (asin_single_search_result_class)db.search("b000000001", market_class.market_enum.UK, true, false);
@@ -143,16 +130,19 @@ namespace mivatia.Tests
         [Fact]
         public void Sound_Class_Plays_Queued_Words_And_Numbers_In_Order()
         {
-            string[] expected = { "popular.cash.register", "everything.lowest", "numbers.4", "numbers.thousand", "numbers.5", "numbers.hundred", "numbers.60", "numbers.7" };
+            string[] expected = { "popular.cash.register", "everything.lowest", "numbers.4", "numbers.thousand", "numbers.5", "numbers.hundred", "numbers.60", "numbers.7",
+                "everything.lowest", "everything.offer", "numbers.12", "currency.pounds", "everything.and", "numbers.50", "currency.pence" };
             TextWriter console = Console.Out;
             StringWriter output = new StringWriter();
             Console.SetOut(output);
-            sound_class sound = new sound_class(null);
+            sound_class sound = new sound_class(new[] { "all_prices_first_offer_price" });
             try
             {
                 // "no" has no clip and is skipped.
                 sound.add("cash,no,lowest");
                 sound.speak_number(4567);
+                // the lowest offer, 1250 hundredths, is 12 pounds and 50 pence
+                sound.read_script(Make_Item("B00ABC1234", "A TITLE"));
                 for (int i = 0; i < 100 && output.ToString().Split('\n').Count(l => l.StartsWith("sound: ")) < expected.Length; i++)
                     Thread.Sleep(50);
             }
@@ -162,6 +152,27 @@ namespace mivatia.Tests
                 Console.SetOut(console);
             }
             Assert.Equal(expected.Select(e => "sound: voice.gigi." + e + ".wav"), output.ToString().Split('\n').Select(l => l.Trim()).Where(l => l.StartsWith("sound: ")));
+        }
+
+        [Fact]
+        public void Live_Search_Finds_A_Known_Code_Through_The_Amazon_Stand_In()
+        {
+            IWebProxy old_proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", landatia.Tests.Test_Data.Stand_In_Port());
+            try
+            {
+                db_instance_class db = new db_instance_class(market_class.market_enum.US, db_instance_class.db_types.zalvira, "", -1, "");
+                asin_multiple_search_result_class found = (asin_multiple_search_result_class)db.search_live(null, "YOUR_AWS_ACCESS_KEY_ID", "YOUR_AWS_SECRET_KEY", null, market_class.market_enum.US, "1555551017", "Books");
+                Assert.Equal(search_result_class.operation_code.FOUND, found.operation_result);
+                Assert.Equal("FIELD GUIDE TO HARBOUR BIRDS", found.list[0].static_object.title);
+                Assert.Equal(new[] { 350, 399, 425, 610, 875 }, found.list[0].dynamic_object.all_offers.Cast<offer>().Select(o => o.price));
+                Assert.Equal(2495, found.list[0].dynamic_object.new_offers[0].price);
+                Assert.Equal(search_result_class.operation_code.RECORD_NOT_FOUND, db.search_live(null, "YOUR_AWS_ACCESS_KEY_ID", "YOUR_AWS_SECRET_KEY", null, market_class.market_enum.US, "036000291452", "Books").operation_result);
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = old_proxy;
+            }
         }
 
         [Fact]

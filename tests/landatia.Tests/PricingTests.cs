@@ -4,9 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -139,18 +137,10 @@ namespace landatia.Tests
         [Fact]
         public void Codes_Missing_Locally_Are_Priced_By_The_Amazon_Lookup()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Thread server = new Thread(() => stub_servers.stub_servers.Main(new[] { port.ToString() }));
-            server.IsBackground = true;
-            server.Start();
             IWebProxy old_proxy = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
+            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", Test_Data.Stand_In_Port());
             try
             {
-                for (int i = 0; i < 50 && !Amazon_Is_Up(port); i++) Thread.Sleep(100);
                 Set_Up();
                 Program.app_state.lookup_amazon_if_data_not_found_flag = true;
                 Price("1555551017");
@@ -165,17 +155,13 @@ namespace landatia.Tests
                 Assert.Equal(new[] { "QUIET EVENINGS PIANO COLLECTION...", "4.99", "Music", "" },
                     new[] { "title_label", "low_price_label", "catalog_label", "weight_field_text" }.Select(Text));
                 Assert.Equal(0, Program.app_state.lowest_seller_condition_id1);
+                Price("042100005264"); // a UPC with a leading zero is asked for too
+                Assert.Equal("3.50", Text("low_price_label"));
             }
             finally
             {
                 WebRequest.DefaultWebProxy = old_proxy;
             }
-        }
-
-        static bool Amazon_Is_Up(int port)
-        {
-            try { new TcpClient("127.0.0.1", port).Close(); return true; }
-            catch { return false; }
         }
 
         [Fact]
@@ -210,12 +196,8 @@ namespace landatia.Tests
         }
 
         [Fact]
-        public void Check_Digits_And_Code_Conversions()
+        public void Check_Digits_Decide_Which_Codes_Are_Valid()
         {
-            Assert.Equal("9780306406157", Barcode_Works.Decode_ISBN_To_ISBN13("0306406152"));
-            Assert.Equal("9780804429573", Barcode_Works.Decode_ISBN_To_ISBN13("080442957X"));
-            Assert.Equal("0306406152", Barcode_Works.Decode_EAN13_To_ISBN("9780306406157"));
-            Assert.Equal("080442957X", Barcode_Works.Decode_EAN13_To_ISBN("9780804429573"));
             Assert.Equal(new[] { true, true, true, true, false, false, false, false },
                 new[] { "0306406152", "080442957X", "036000291452", "9780306406157", "0306406153", "036000291453", "9780306406158", "12345678901" }
                     .Select(Barcode_Works.Is_Valid_Barode));

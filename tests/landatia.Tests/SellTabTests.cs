@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -34,13 +32,10 @@ namespace landatia.Tests
         }
 
         /// <summary>
-        /// Runs the sell thread while this thread serves the main window's Invokes; answer fills in
-        /// each dialog the thread opens (a close is posted, since the timer does not tick again
-        /// until its handler returns).
+        /// Runs act while a timer hands answer each dialog that opens (any form but the main window).
         /// </summary>
-        static void Run_Sell_Thread(Action<Form> answer)
+        static void Answering(Action<Form> answer, Action act)
         {
-            IntPtr handle = Program.main_form_ptr.Handle;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 100;
             timer.Tick += delegate
@@ -49,10 +44,30 @@ namespace landatia.Tests
                 if (f != null) answer(f);
             };
             timer.Start();
-            Thread t = new Thread(sell_tab.Amazon_Upload_Inventory_File_Thread);
-            t.Start();
-            for (int i = 0; i < 3000 && !t.Join(10); i++) Application.DoEvents();
+            act();
             timer.Stop();
+        }
+
+        static void Click(string handler, Action<Form> answer = null)
+        {
+            Answering(answer, () => typeof(main_form).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Program.main_form_ptr, new object[] { null, EventArgs.Empty }));
+        }
+
+        /// <summary>
+        /// Runs the sell thread while this thread serves the main window's Invokes; answer fills in
+        /// each dialog the thread opens (a close is posted, since the timer does not tick again
+        /// until its handler returns).
+        /// </summary>
+        static void Run_Sell_Thread(Action<Form> answer)
+        {
+            IntPtr handle = Program.main_form_ptr.Handle;
+            Thread t = new Thread(sell_tab.Amazon_Upload_Inventory_File_Thread);
+            Answering(answer, () =>
+            {
+                t.Start();
+                for (int i = 0; i < 3000 && !t.Join(10); i++) Application.DoEvents();
+            });
         }
 
         static listing Added(int i)
@@ -61,28 +76,32 @@ namespace landatia.Tests
         }
 
         [Fact]
-        public void Scan_Adds_The_Found_Item_For_Sale()
+        public void Scan_Adds_The_Found_Item_For_Sale_As_The_Template_Makes_It()
         {
             Set_Up();
             sell_tab.Evaluate_Data_Entry_String_And_Add_Item_For_Sale("0-306-40615-2");
             listing l = Added(0);
-            Assert.Equal(isbn, l.code);
-            Assert.Equal("C PROGRAMMING", l.title);
-            Assert.Equal("Book", l.category);
-            Assert.Equal(1, l.quantity);
-            Assert.Equal(45, l.rank);
+            Assert.Equal(new object[] { isbn, "C PROGRAMMING", "Book", 1L, 45L, "2", Program.app_state.template_full_description, 9.99m },
+                new object[] { l.code, l.title, l.category, l.quantity, l.rank, l.condition_id, l.note, l.price });
+            Assert.StartsWith("Washington(9.99)45K", l.sku);
         }
 
         [Fact]
-        public void Template_Defaults_Make_Condition_Note_Price_And_Sku()
+        public void Template_Set_In_Its_Form_Makes_The_Next_Added_Item()
         {
             Set_Up();
+            Click("template_menu_Click", f =>
+            {
+                Control_Of<ComboBox>(f, "condition_combo").SelectedIndex = 0; // New
+                Control_Of<ComboBox>(f, "location_combo").SelectedIndex = 5; // ShelfA
+                Control_Of<TextBox>(f, "description_field").Text = "Like new.";
+                Control_Of<CheckBox>(f, "percent_check").Checked = true; // 12% off, then the cent under
+                f.Menu.MenuItems[0].PerformClick(); // Done
+            });
             sell_tab.Evaluate_Data_Entry_String_And_Add_Item_For_Sale(isbn);
             listing l = Added(0);
-            Assert.Equal("2", l.condition_id);
-            Assert.Equal(Program.app_state.template_full_description, l.note);
-            Assert.Equal(9.99m, l.price);
-            Assert.StartsWith("Washington(9.99)45K", l.sku);
+            Assert.Equal(new object[] { "11", "Like new.", 8.79m }, new object[] { l.condition_id, l.note, l.price });
+            Assert.StartsWith("ShelfA(8.79)45K", l.sku);
         }
 
         [Fact]
@@ -105,8 +124,7 @@ namespace landatia.Tests
             Program.app_state.title = "C PROGRAMMING";
             Control_Of<NumericUpDown>(Program.main_form_ptr, "inventory_price_control").Value = 12.50m;
             Control_Of<NumericUpDown>(Program.main_form_ptr, "inventory_quantity_control").Value = 3;
-            typeof(main_form).GetMethod("inventory_add_control_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Program.main_form_ptr, new object[] { null, EventArgs.Empty });
+            Click("inventory_add_control_Click");
             listing l = Added(0);
             Assert.Equal("Inventory", l.category);
             Assert.Equal("11", l.condition_id);
@@ -115,18 +133,35 @@ namespace landatia.Tests
         }
 
         [Fact]
-        public void Remove_Takes_One_Listing_And_Remove_All_Keeps_Uploaded_Ones()
+        public void Edit_Saves_The_Price_And_Quantity_Of_The_Selected_Listing()
         {
             Set_Up();
-            listing_list_class list = Program.app_state.sell_listings;
-            long a = list.Add("1", "A", "", "2", "", false, false, 1m, 1, false, false, false);
-            long b = list.Add("2", "B", "", "2", "", false, false, 1m, 1, false, false, false);
-            long c = list.Add("3", "C", "", "2", "", false, false, 1m, 1, false, false, false);
-            list.Get_Listing_By_ID(c).state = selling_item_state.UPLOADED;
-            list.Remove(a);
-            Assert.Null(list.Get_Listing_By_ID(a));
-            list.Remove(selling_item_state.ADDED);
-            Assert.Equal(c, Assert.Single(list.Cast<listing>()).id);
+            sell_tab.Evaluate_Data_Entry_String_And_Add_Item_For_Sale(isbn);
+            Click("edit_menu_Click", f =>
+            {
+                Control_Of<NumericUpDown>(f, "price_control").Value = 7.25m;
+                Control_Of<NumericUpDown>(f, "quantity_control").Value = 4;
+                f.Menu.MenuItems[0].PerformClick(); // Save
+            });
+            listing l = appstate.Load_State().sell_listings[0];
+            Assert.Equal(new object[] { 7.25m, 4L }, new object[] { l.price, l.quantity });
+        }
+
+        [Fact]
+        public void Remove_Takes_The_Selected_Listing_And_Remove_All_Keeps_Uploaded_Ones()
+        {
+            Set_Up();
+            for (int i = 0; i < 3; i++) sell_tab.Evaluate_Data_Entry_String_And_Add_Item_For_Sale(isbn);
+            Program.app_state.sell_listings[0].state = selling_item_state.UPLOADED;
+            Program.main_form_ptr.Load_Sell_Tab_Listings_And_Display_In_Sell_Tree_Control(true, -1);
+            TreeView tree = Program.main_form_ptr.sell_tree;
+            long selected = (long)tree.SelectedNode.Tag;
+            Click("remove_item_menu_Click");
+            Assert.Null(Program.app_state.sell_listings.Get_Listing_By_ID(selected));
+            Assert.Single(tree.Nodes[0].Nodes);
+            Click("remove_all_items_menu_Click", f => f.Controls.OfType<Button>().First(b => b.Text == "Yes").PerformClick());
+            Assert.Empty(tree.Nodes[0].Nodes);
+            Assert.Equal(selling_item_state.UPLOADED, Assert.Single(Program.app_state.sell_listings.Cast<listing>()).state);
         }
 
         [Fact]
@@ -161,18 +196,6 @@ namespace landatia.Tests
         [Fact]
         public void Upload_Reaches_The_Seller_Stand_In_And_Moves_The_Listings()
         {
-            string stand_in = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "stub_servers.exe");
-            if (!File.Exists(stand_in)) return;
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Thread server = new Thread(() => Assembly.LoadFrom(stand_in).EntryPoint.Invoke(null, new object[] { new string[] { port.ToString() } }));
-            server.IsBackground = true;
-            server.Start();
-            Type settings = typeof(Program).Assembly.GetType("landatia.Properties.Settings");
-            ((System.Configuration.ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null))["amazon_seller_upload_server"] = "http://127.0.0.1:" + port;
-
             Set_Up();
             sell_tab.Evaluate_Data_Entry_String_And_Add_Item_For_Sale(isbn);
             Run_Sell_Thread(f =>

@@ -14,6 +14,7 @@ namespace landatia.Tests
         [Fact]
         public void Program_Main_Shows_Main_Form_With_Saved_State_Loaded_And_Its_Tabs()
         {
+            Test_Data.Use_Stand_In_Servers();
             Program.app_state = new appstate();
             Program.app_state.site_name = "startup site";
             Assert.True(Program.app_state.Save_State());

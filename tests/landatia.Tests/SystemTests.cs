@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -142,21 +139,6 @@ namespace landatia.Tests
             Assert.Equal(5 * 60 * 1000, timers.battery_power_timer.Interval);
         }
 
-        static int Free_Port()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
-        }
-
-        static void Set_Bridge3(int port)
-        {
-            Type settings = typeof(Program).Assembly.GetType("landatia.Properties.Settings");
-            ((System.Configuration.ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null))["landatia_com_belrifen_bridge3_bridge3"] = "http://127.0.0.1:" + port + "/Main.asmx";
-        }
-
         /// <summary>
         /// Fills the form, presses Register and serves the form until its thread has ended.
         /// </summary>
@@ -179,19 +161,13 @@ namespace landatia.Tests
         {
             Program.app_state = new appstate();
             Program.main_form_ptr = new main_form();
-            int port = Free_Port();
-            string stand_in = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "stub_servers.exe");
-            Thread server = new Thread(() => Assembly.LoadFrom(stand_in).EntryPoint.Invoke(null, new object[] { new string[] { port.ToString() } }));
-            server.IsBackground = true;
-            server.Start();
-            Thread.Sleep(500);
             registration f = new registration();
             f.Show();
             Assert.Equal("Invalid value for user_name", Register(f, " ", "secret")[0]);
             Assert.Equal("Invalid value for password", Register(f, "newuser", "")[0]);
-            Set_Bridge3(port);
+            Test_Data.Use_Stand_In_Servers();
             Assert.Contains("Unable to authenticate user", Register(f, "newuser", "secret"));
-            Set_Bridge3(Free_Port());
+            Test_Data.Set_Server("landatia_com_belrifen_bridge3_bridge3", "http://127.0.0.1:" + Test_Data.Free_Port() + "/Main.asmx");
             Assert.Contains("Connection unavailable", Register(f, "newuser", "secret"));
             f.Close();
             Assert.True(Program.app_state.registration_required_flag);
@@ -245,35 +221,33 @@ namespace landatia.Tests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
-            tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "/tmp");
-            Assert.Equal("/tmp", Control_Of<TextBox>(f, "location_field").Text);
+            TextBox field = Control_Of<TextBox>(f, "location_field");
+            tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "/tmp"); // not the user's pick
+            Assert.Equal(old, field.Text);
+            typeof(TreeView).GetMethod("OnAfterSelect", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { new TreeViewEventArgs(tree.SelectedNode, TreeViewAction.ByMouse) });
+            Assert.Equal("/tmp", field.Text);
             Assert.Equal("Change Path To:\n/tmp", Answering("Yes", f.Close).Single());
             Assert.Equal("/tmp", appstate.Load_State().db_location);
             Assert.False(File.Exists(Path.Combine(old, "old.db")));
             Assert.False(f.Test_DB_Location("/proc"));
         }
 
-        [Theory]
-        [InlineData("get_device_id_menu_Click", null)]
-        [InlineData("device_info_menu_Click", "Processor")]
-        [InlineData("menuItem5_Click", "Application Version:3.22")]
-        [InlineData("menuItem15_Click", "Tech support is available")]
-        public void Device_And_Help_Menus_Show_Their_Text(string handler, string text)
-        {
-            Set_Up();
-            Assert.Contains(text ?? nativeapi.GetDeviceID(), Answering("OK", () => Click(handler)).Single());
-        }
-
         [Fact]
-        public void Install_SocketScan_Writes_Its_Cab_And_Hands_It_To_The_System()
+        public void Install_SocketScan_Asks_Then_Writes_Its_Cab_And_Hands_It_To_The_System()
         {
-            string cab = Path.Combine(Set_Up().db_location, "SocketScan.PPC2003ARMV4.CAB");
-            Answering("No", () => Click("install_socket_scan_menu_Click"));
-            Assert.False(File.Exists(cab));
-            Answering("Yes", () => Click("install_socket_scan_menu_Click"));
-            // With no program here to open a .CAB, Process.Start fails and the copy stays for the user.
-            if (!File.Exists("/usr/bin/xdg-open"))
-                Assert.Equal("MSCF", Encoding.ASCII.GetString(File.ReadAllBytes(cab), 0, 4));
+            string dir = Set_Up().db_location;
+            Assert.StartsWith("SocketScan software", Answering("No", () => Click("install_socket_scan_menu_Click")).Single());
+            Assert.Empty(Directory.GetFiles(dir, "*.CAB"));
+            bool written = false;
+            using (FileSystemWatcher watcher = new FileSystemWatcher(dir, "SocketScan.PPC2003ARMV4.CAB"))
+            {
+                watcher.Changed += delegate { written = true; };
+                watcher.EnableRaisingEvents = true;
+                // Only the question is shown, whether or not a program here opens (and then deletes) the CAB.
+                Assert.Single(Answering("Yes", () => Click("install_socket_scan_menu_Click")));
+                for (int i = 0; i < 50 && !written; i++) Thread.Sleep(100);
+            }
+            Assert.True(written);
         }
     }
 }

@@ -1,7 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace landatia.Tests
@@ -19,11 +22,63 @@ namespace landatia.Tests
     /// </summary>
     public static class Test_Data
     {
+        static int stand_in_port;
+
+        public static int Free_Port()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
         /// <summary>
-        /// A new state with what a registered device has, its databases in a new empty folder.
+        /// The port of the stand-in servers (stubs/Servers), started on the first call of the test
+        /// run and waited for until they accept a connection.
+        /// </summary>
+        public static int Stand_In_Port()
+        {
+            lock (typeof(Test_Data))
+            {
+                if (stand_in_port == 0)
+                {
+                    int port = Free_Port();
+                    new Thread(() => stub_servers.stub_servers.Main(new[] { port.ToString() })) { IsBackground = true }.Start();
+                    for (int i = 0; i < 50 && stand_in_port == 0; i++)
+                        try { new TcpClient("127.0.0.1", port).Close(); stand_in_port = port; }
+                        catch (SocketException) { Thread.Sleep(100); }
+                }
+                return stand_in_port;
+            }
+        }
+
+        /// <summary>
+        /// Sets one of the program's server addresses (landatia.Properties.Settings).
+        /// </summary>
+        public static void Set_Server(string setting, string url)
+        {
+            Type settings = typeof(Program).Assembly.GetType("landatia.Properties.Settings");
+            ((System.Configuration.ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null))[setting] = url;
+        }
+
+        /// <summary>
+        /// Points the account server and the seller upload at the stand-ins, so no test reaches
+        /// another host.
+        /// </summary>
+        public static void Use_Stand_In_Servers()
+        {
+            Set_Server("landatia_com_belrifen_bridge3_bridge3", "http://127.0.0.1:" + Stand_In_Port() + "/Main.asmx");
+            Set_Server("amazon_seller_upload_server", "http://127.0.0.1:" + Stand_In_Port());
+        }
+
+        /// <summary>
+        /// A new state with what a registered device has, its databases in a new empty folder;
+        /// the servers are the stand-ins.
         /// </summary>
         public static appstate Registered_State()
         {
+            Use_Stand_In_Servers();
             appstate state = new appstate();
             state.registration_required_flag = false;
             state.device_id = nativeapi.GetDeviceID();

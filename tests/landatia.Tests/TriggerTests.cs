@@ -220,6 +220,7 @@ namespace landatia.Tests
             }
             Assert.Equal(trigger_types.PRICE_ONLY, check(501, 7000).trigger_result); // dearer than every level, rank beyond all
             Assert.Equal(trigger_types.DUD, check(99, 100).trigger_result);
+            Assert.Equal(trigger_types.DUD, check(none, 100).trigger_result); // no price
             Assert.Equal(trigger_types.DUD, t.Check_Triggers("Unknown", 9000, none, none, none, none, 1, false, 0, none, false).trigger_result);
             Assert.Equal(200, check(200, 6000).triggered_price);
         }
@@ -239,8 +240,8 @@ namespace landatia.Tests
             Assert.Equal(trigger_types.DUD, check(6999).trigger_result);
             Assert.Equal(trigger_types.DUD, check(none).trigger_result);
 
-            trigger_result_class ordered = t.Check_Triggers("Nothing", none, none, none, none, none, 99999, false, 2, none, false);
-            Assert.Equal(new object[] { trigger_types.FULL_MATCH, "default" }, new object[] { ordered.trigger_result, ordered.trigger_sound_path });
+            trigger_result_class ordered = t.Check_Triggers("Nothing", 1699, none, none, none, none, 99999, false, 2, none, false);
+            Assert.Equal(new object[] { trigger_types.FULL_MATCH, "default", 1699L }, new object[] { ordered.trigger_result, ordered.trigger_sound_path, ordered.triggered_price });
         }
     }
 }

@@ -13,8 +13,8 @@ namespace mivatia.helpers
         /// <summary>
         /// HTTP GET of url with a 10-second timeout; returns the body, or "" on any error
         /// (response_code is then 0 or the server's error status). With throttle_flag calls
-        /// start at least one second after the previous successful one. binding_ip, when given,
-        /// is the local address the request goes out from.
+        /// start at least one second after the previous successful one. Every caller passes null
+        /// for binding_ip, which is not used.
         /// </summary>
         public static string get_network_item_raw ( string url, string binding_ip, bool throttle_flag, bool keep_alive_flag, out int response_code )
         {
@@ -31,10 +31,6 @@ namespace mivatia.helpers
                     HttpWebRequest request = ( HttpWebRequest ) WebRequest.Create ( url );
                     request.Timeout = 10000;
                     request.KeepAlive = keep_alive_flag;
-                    if ( !string.IsNullOrEmpty ( binding_ip ) )
-                    {
-                        request.ServicePoint.BindIPEndPointDelegate = delegate { return new IPEndPoint ( IPAddress.Parse ( binding_ip ), 0 ); };
-                    }
                     using ( HttpWebResponse response = ( HttpWebResponse ) request.GetResponse ( ) )
                     using ( StreamReader sr = new StreamReader ( response.GetResponseStream ( ) ) )
                     {
