@@ -70,21 +70,10 @@ namespace stub_servers
             {
                 return Handle_Batch(request, operation);
             }
-            string id_type = request.Get_Query_Value("IdType");
+            string id_type = operation == "ItemSearch" ? "UPC" : request.Get_Query_Value("IdType");
             string code = operation == "ItemSearch" ? request.Get_Query_Value("Keywords") : request.Get_Query_Value("ItemId");
-            item found = null;
-            foreach (item candidate in items)
-            {
-                if ((operation == "ItemSearch" && candidate.upc == code)
-                    || (operation == "ItemLookup" && id_type == "ISBN" && string.Equals(candidate.isbn, code, StringComparison.OrdinalIgnoreCase))
-                    || (operation == "ItemLookup" && id_type == "ASIN" && string.Equals(candidate.asin, code, StringComparison.OrdinalIgnoreCase)))
-                {
-                    found = candidate;
-                    break;
-                }
-            }
-            Console.WriteLine("amazon lookup: " + request.host + " " + operation + " " + (operation == "ItemSearch" ? "UPC" : id_type) + " " + code + " -> " + (found == null ? "no item" : found.asin));
-            Console.Out.Flush();
+            List<item> matches = Find(request, operation, id_type, code);
+            item found = matches.Count == 0 ? null : matches[0];
 
             StringBuilder reply = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\"?><r>");
             if (found != null && operation == "ItemSearch")
@@ -106,6 +95,22 @@ namespace stub_servers
         }
 
         /// <summary>
+        /// The items that code names as id_type: UPC, ISBN, EAN (an ISBN's 978 code), ASIN, or Title (a piece of the title).
+        /// The call is logged.
+        /// </summary>
+        private static List<item> Find(http_request request, string operation, string id_type, string code)
+        {
+            List<item> found = items.FindAll(candidate => (id_type == "Title" && candidate.title.IndexOf(code, StringComparison.OrdinalIgnoreCase) != -1)
+                || (id_type == "UPC" && candidate.upc == code)
+                || (id_type == "ISBN" && string.Equals(candidate.isbn, code, StringComparison.OrdinalIgnoreCase))
+                || (id_type == "EAN" && candidate.isbn.Length == 10 && code.Length == 13 && code.StartsWith("978" + candidate.isbn.Substring(0, 9)))
+                || (id_type == "ASIN" && string.Equals(candidate.asin, code, StringComparison.OrdinalIgnoreCase)));
+            Console.WriteLine("amazon lookup: " + request.host + " " + operation + " " + id_type + " " + code + " -> " + (found.Count == 0 ? "no item" : string.Join(",", found.ConvertAll(f => f.asin))));
+            Console.Out.Flush();
+            return found;
+        }
+
+        /// <summary>
         /// mivatia's signed batch calls: ItemLookup by UPC, EAN (an ISBN's 978 code) or ASIN (ItemLookup.Shared.IdType/ItemId),
         /// ItemSearch by a piece of the title (ItemSearch.1.Title, also sent as ItemSearch.2.Keywords). Answered in the token shape of
         /// its live-search stylesheets: one I{...}I per request and item with a{asin} G{group} t{title} r{rank} i{isbn} u{upc}, the
@@ -117,20 +122,7 @@ namespace stub_servers
         {
             string id_type = operation == "ItemSearch" ? "Title" : request.Get_Query_Value("ItemLookup.Shared.IdType");
             string code = operation == "ItemSearch" ? request.Get_Query_Value("ItemSearch.1.Title") : request.Get_Query_Value("ItemLookup.Shared.ItemId");
-            List<item> found = new List<item>();
-            foreach (item candidate in items)
-            {
-                if (((id_type == "Title" && candidate.title.IndexOf(code, StringComparison.OrdinalIgnoreCase) != -1)
-                    || (id_type == "UPC" && candidate.upc == code)
-                    || (id_type == "EAN" && candidate.isbn.Length == 10 && code.Length == 13 && code.StartsWith("978" + candidate.isbn.Substring(0, 9)))
-                    || (id_type == "ASIN" && string.Equals(candidate.asin, code, StringComparison.OrdinalIgnoreCase)))
-                    && !found.Exists(f => f.asin == candidate.asin))
-                {
-                    found.Add(candidate);
-                }
-            }
-            Console.WriteLine("amazon lookup: " + request.host + " " + operation + " " + id_type + " " + code + " -> " + (found.Count == 0 ? "no item" : string.Join(",", found.ConvertAll(f => f.asin))));
-            Console.Out.Flush();
+            List<item> found = Find(request, operation, id_type, code);
 
             StringBuilder reply = new StringBuilder(found.Count == 0 ? "e{AWS.ECommerceService.NoExactMatches}e" : "");
             for (int request_number = 1; request_number <= 2; request_number++)
