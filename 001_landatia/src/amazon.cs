@@ -280,12 +280,13 @@ namespace landatia
 
             string response_xml = "";
             string send_url = "";
-            // Leading zeros are lost in the ulong, so a 12-digit UPC or a 10-digit ISBN starting
-            // with 0 arrives one digit short; the zero is put back before the length is matched.
+            // Callers pass 12-digit UPCs and 13-digit codes. Leading zeros are lost in the ulong,
+            // so a shorter code is a UPC that started with zeros; it gets its 12 digits back
+            // before the length is matched.
             string code_string = code.ToString();
-            if (code_string.Length == 11 || code_string.Length == 9)
+            if (code_string.Length < 12)
             {
-                code_string = "0" + code_string;
+                code_string = code_string.PadLeft(12, '0');
             }
 
             try

@@ -570,13 +570,13 @@ namespace landatia
         		return;
         	}
         	
-        	// The panel's x is kept in 240-pixel-wide units and scaled by whole multiples of that
-        	// width, the form's own (the device's full screen). At 480 pixels the divider is 2, so x = 10 sets Left to 20. At 320 pixels, 320
-        	// / 240 truncates to 1, so no scaling happens. At 240 or narrower the divider stays 1.
+        	// The panel's x is kept in 240-pixel-wide units and scaled by whole multiples of the
+        	// panel's own 960-pixel design width. A panel scaled to 1920 pixels gives a divider of
+        	// 2, so x = 10 sets Left to 20. A panel at its design width or narrower keeps 1.
         	int xdivider = 1;
-		    if (this.ClientSize.Width > 240)
+		    if (pricing_panel.Width > 960)
     		{
-       			xdivider = this.ClientSize.Width / 240; 
+       			xdivider = pricing_panel.Width / 960; 
    			}
         	
         	pricing_panel.Left = (int)((int)x * xdivider);
@@ -605,11 +605,11 @@ namespace landatia
         	
         	// This must use the same divider as Set_Price_Tab_Pricing_Panel_Position, or the round
         	// trip drifts. The divider is at least 1, so the division cannot be by zero. A Left
-        	// set elsewhere is truncated: Left 21 at width 480 reads back as 10.
+        	// set elsewhere is truncated: Left 21 on a 1920-pixel panel reads back as 10.
         	int xdivider = 1;
-        	if (this.ClientSize.Width > 240)
+        	if (pricing_panel.Width > 960)
     		{
-       			xdivider = this.ClientSize.Width / 240; 
+       			xdivider = pricing_panel.Width / 960; 
    			}
         	
         	x = pricing_panel.Left / xdivider;

@@ -1012,6 +1012,12 @@ namespace landatia
 				,listing_id);
 			Program.app_state.Save_State();
 			Voice_Queue_Class.Cash();
+
+			// The focus goes back to the code entry, so the scanner's Return prices the next code
+			// rather than clicking Add again.
+			pricing_entry_text.Capture = true;
+			pricing_entry_text.Focus();
+			pricing_entry_text.Capture = false;
 		}
 
 		private void device_info_menu_Click(object sender, System.EventArgs e)

@@ -155,8 +155,8 @@ namespace landatia.Tests
                 Assert.Equal(new[] { "QUIET EVENINGS PIANO COLLECTION...", "4.99", "Music", "" },
                     new[] { "title_label", "low_price_label", "catalog_label", "weight_field_text" }.Select(Text));
                 Assert.Equal(0, Program.app_state.lowest_seller_condition_id1);
-                Price("042100005264"); // a UPC with a leading zero is asked for too
-                Assert.Equal("3.50", Text("low_price_label"));
+                Price("000123456784"); // a UPC with leading zeros is asked for with its 12 digits
+                Assert.Equal("4.25", Text("low_price_label"));
             }
             finally
             {

@@ -97,13 +97,17 @@ namespace landatia.Tests
         {
             Set_Up();
             main_form f = Program.main_form_ptr;
-            foreach (var header in new[] { Tuple.Create("site", panel_positions.SITE), Tuple.Create("trigger", panel_positions.TRIGGERS),
-                Tuple.Create("info", panel_positions.INFO), Tuple.Create("pricing", panel_positions.PRICE) })
+            foreach (int width in new[] { 1024, 240 }) // maximized, then restored: the panel keeps its size
             {
-                Call(f, header.Item1 + "_header_MouseUp");
-                while (timers.pricing_pannel_moving_timer.Enabled)
-                    timers.Pricing_Panel_Moving_Timer(null, null);
-                Assert.Equal((int)header.Item2, f.Get_Price_Tab_Pricing_Panel_Position());
+                f.ClientSize = new Size(width, f.ClientSize.Height);
+                foreach (var header in new[] { Tuple.Create("site", panel_positions.SITE), Tuple.Create("trigger", panel_positions.TRIGGERS),
+                    Tuple.Create("info", panel_positions.INFO), Tuple.Create("pricing", panel_positions.PRICE) })
+                {
+                    Call(f, header.Item1 + "_header_MouseUp");
+                    while (timers.pricing_pannel_moving_timer.Enabled)
+                        timers.Pricing_Panel_Moving_Timer(null, null);
+                    Assert.Equal((int)header.Item2, Control_Of<Panel>(f, "pricing_panel").Left);
+                }
             }
             string[] totals = { "total_items_scanned_label", "total_item_value_label", "total_filtered_items_label", "total_filtered_item_value_label", "average_rank_label" };
             Control_Of<TextBox>(f, "site_name_box").Text = "Garage";
