@@ -438,7 +438,8 @@ namespace landatia
                         }
                         catch
                         { }
-                        throw new Exception("Unable to access:" + download_path);
+                        if (exp.Message.IndexOf("404") == -1)
+                            throw new Exception("Unable to access:" + download_path);
                     }
                     catch (Exception exp)
                     {
@@ -619,13 +620,19 @@ namespace landatia
                     input_file_stream = input_fileinfo.Open(FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     if (input_file_stream == null)
                         throw new Exception("Unable to open history file for write access");
+                    bool chunk_pending = false;
                     while (true)
                     {
                         try
                         {
-                            bytes_read = input_file_stream.Read(input_file_buffer, 0, input_file_buffer.Length);
-                            if (bytes_read == 0) break;
+                            if (!chunk_pending)
+                            {
+                                bytes_read = input_file_stream.Read(input_file_buffer, 0, input_file_buffer.Length);
+                                if (bytes_read == 0) break;
+                                chunk_pending = true;
+                            }
                             ws.Upload_History_File(session_hash, request_id, Convert.ToBase64String(input_file_buffer, 0, (int)bytes_read));
+                            chunk_pending = false;
                             total_bytes_read += bytes_read;
                             history_upload_retries = 0;
                             Program.main_form_ptr.Update_Account_Tab_Progress_Bar((int)(input_fileinfo.Length), (int)total_bytes_read);
