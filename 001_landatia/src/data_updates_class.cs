@@ -95,6 +95,7 @@ namespace landatia
                 db_management_class.update_result_enum update_result = this.db_manager.update(Program.app_state.device_id, Program.app_state.primary_db_location, Program.app_state.overrideServer, Program.app_state.disk_application_build_version,
                     Program.app_state.disableDLL, true, "Landatia", this.download_import_override_filename, int.Parse(Program.app_state.port),selected_file_name);
                 if (this.download_complete_call != null) { this.download_complete_call.Invoke(update_result); }
+                return;
             }
             catch (ThreadAbortException)
             {
