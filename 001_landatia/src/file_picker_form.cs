@@ -119,6 +119,9 @@ namespace landatia
             this.Menu = this.mainMenu1;
             this.Name = "file_picker_form";
             this.Text = ".file import.";
+            this.Load += new System.EventHandler(this.file_picker_form_Load);
+            this.Closing += new System.ComponentModel.CancelEventHandler(this.file_picker_form_Closing);
+            this.picker_tree_view.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.picker_tree_view_AfterSelect);
             this.file_export_panel.ResumeLayout(false);
             this.ResumeLayout(false);
 
