@@ -391,7 +391,7 @@ namespace landatia
 			{
 			long temp = (val / 62) * 62;
 			decimal remainder = (decimal)val / 62 - temp;
-			long remainder_value = (long)(remainder * 62);
+			long remainder_value = val - temp;
 			long new_val = val / 62;
 			if (new_val > 0)
 				{
