@@ -312,9 +312,10 @@ namespace landatia
 				}
 				else
 				{
-					// On a failed open, no result is replaced, but any voice step still reads the
-					// previous result.
+					// On a failed open, no result is replaced and the scan is not recorded, so the
+					// same data is looked up again on the next scan.
 					Program.app_state.db_instance.close();
+					return;
 				}
 			}
 			if (!Program.app_state.disable_voice_prompts_flag)
