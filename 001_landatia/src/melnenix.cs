@@ -396,7 +396,10 @@ namespace landatia
                     while (changed_offset < bytes_read)
                     {
                         key = (BitConverter.ToInt32(data, catalog_id_offset + changed_offset) >> 24).ToString();
-                        catalog_count[key] = (int)catalog_count[key] + 1;
+                        if (catalog_count.ContainsKey(key))
+                        {
+                            catalog_count[key] = (int)catalog_count[key] + 1;
+                        }
                         changed_offset += item_size;
                     }
                     items_processed += changed_offset / item_size;

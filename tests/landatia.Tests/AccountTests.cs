@@ -215,7 +215,8 @@ namespace landatia.Tests
             Set_Up();
             Test_Data.Write_Price_Files(Program.app_state,
                 new[] { Test_Data.Record(12345678905, new int[0][], 20, 5, 2000, 2, "Some CD"), Test_Data.Record(98765432109, new int[0][], 20, 5, 2000, 4, "Some DVD") },
-                new[] { Test_Data.Record(9780306406157, new int[0][], 120, 5, 2000, 1, "C Programming"), Test_Data.Record(9781569904022, new int[0][], 10, 5, 2000, 2, "Sample CD") });
+                new[] { Test_Data.Record(9780306406157, new int[0][], 120, 5, 2000, 1, "C Programming"), Test_Data.Record(9781569904022, new int[0][], 10, 5, 2000, 2, "Sample CD"),
+                        Test_Data.Record(9791234567896, new int[0][], 10, 5, 2000, 0, "No Catalog") });
             Run("show_db_stats_menu_Click");
             Assert.Equal(new[] { "Book-1", "DVD-1", "Music-2" }, Tree().OrderBy(x => x));
         }
