@@ -427,9 +427,10 @@ namespace landatia {
                             catch (Exception ex)
                             {
                                 //Exception is generated. Data won't be there. No need of Message Box to be shown.
+                                goto default;
                             }
-                            // An exception during lookup is swallowed. Trigger evaluation below
-                            // still runs on whatever fields were filled before the throw.
+                            // An exception during lookup resets all pricing fields through the
+                            // default case, as an invalid code does.
                             break;
                         case 13:
                             try
@@ -488,9 +489,10 @@ namespace landatia {
                             catch (Exception ex)
                             {
                                 //Exception is generated. Data won't be there. No need of Message Box to be shown.
+                                goto default;
                             }
-                            // An exception during lookup is swallowed. Trigger evaluation below
-                            // still runs on whatever fields were filled before the throw.
+                            // An exception during lookup resets all pricing fields through the
+                            // default case, as an invalid code does.
                             break;
                         default: // code shouldn't be anything but 12 or 13 at this point - otherwise interprate it as invalid
                             if (Program.app_state.turn_off_trigger_alert_flag == false)
