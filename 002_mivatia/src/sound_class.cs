@@ -673,10 +673,9 @@ namespace mivatia
                 System.Text.RegularExpressions.Match match;
                 if (number.IndexOf(".") != -1)
                 {
-                    // \d* stops at the first comma, so for "1,234.50" the whole group captures
-                    // only "1" and the rest is skipped. The Replace calls have no effect on this
-                    // match.
-                    match = System.Text.RegularExpressions.Regex.Match(number, @"(?<whole>\d*)\.(?<dec>\d*)");
+                    // The whole group also takes commas, so for "1,234.50" it captures "1,234",
+                    // and the Replace calls remove the commas.
+                    match = System.Text.RegularExpressions.Regex.Match(number, @"(?<whole>[\d,]*)\.(?<dec>\d*)");
                     whole_part = match.Groups["whole"].Value.Replace(",", "");
                     decimal_part = match.Groups["dec"].Value.Replace(",", "");
                 }
