@@ -583,9 +583,9 @@ namespace landatia {
                     // again instead of stepping.
                     if (Program.app_state.info_case != info_types.READ_NOT_FOUND)
                     {
-                        // Stepping depends on the info_types values being consecutive and declared
-                        // in the same order as the cases of the readout switch. The same holds for
-                        // the other info_case++ lines followed by a goto.
+                        // Stepping goes by the info_types values, not by the order of the cases in
+                        // the readout switch: READ_SALES_RANK (6) follows READ_LOWEST_PRICE. Each
+                        // info_case++ followed by a goto goes to the next value in the same way.
                         Program.app_state.info_case++; // just do the next step!!! but start over at beginning if get a rescan
                         if (Program.app_state.info_case > info_types.READ_CATALOG_NAME)
                             Program.app_state.info_case = info_types.READ_BUYER_WAITING;
