@@ -3,7 +3,7 @@ namespace landatia.Properties {
     
     /// <summary>
     /// Addresses of the outside servers, read from the applicationSettings section of landatia.exe.config
-    /// (001_landatia/app.config); a missing setting gives the real server's address.
+    /// (landatia/app.config); a missing setting gives the real server's address.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "16.10.0.0")]
