@@ -43,8 +43,8 @@ namespace landatia
             FileInfo input_fileinfo = null;
             string request_id = null;
             ulong total_bytes = 0;
-            ulong free_bytes_available = 0;
             ulong total_number_of_free_bytes = 0;
+            ulong free_bytes_available = 0;
 
             landatia.com.belrifen.bridge3.bridge3 ws = null;
             string amazon_marketplace = Program.app_state.amazon_marketplace_name;
@@ -269,7 +269,7 @@ namespace landatia
                             int DOWNLOAD_BUFFER_SIZE = 32768;
 
                             #region INITIALZIE DOWNLOAD PROCESS
-                            byte[] read_pixel_buffer = new byte[DOWNLOAD_BUFFER_SIZE];
+                            byte[] update_download_buffer = new byte[DOWNLOAD_BUFFER_SIZE];
                             update_request = (HttpWebRequest)WebRequest.Create(download_path);
                             update_request.AllowWriteStreamBuffering = true;
                             update_request.KeepAlive = false;
@@ -279,10 +279,10 @@ namespace landatia
 
 
                             total_bytes = 0;
-                            free_bytes_available = 0;
                             total_number_of_free_bytes = 0;
-                            nativeapi.GetDiskFreeSpaceEx(Program.app_state.db_location, out total_number_of_free_bytes, out total_bytes, out free_bytes_available);
-                            if (total_number_of_free_bytes < (ulong)(file_length * 2))
+                            free_bytes_available = 0;
+                            nativeapi.GetDiskFreeSpaceEx(Program.app_state.db_location, out free_bytes_available, out total_bytes, out total_number_of_free_bytes);
+                            if (free_bytes_available < (ulong)(file_length * 2))
                             {
                                 System.Windows.Forms.MessageBox.Show("Not enough space on your PDA to download software update. Skipping", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                                 try { ws.Write_Down_Client_Device_Action_History(client_username, "User:" + client_username + " Not enough space on your PDA to download software update. Proceeding with data download"); }
@@ -330,11 +330,11 @@ namespace landatia
                             {
                                 while (true)
                                 {
-                                    bytes_read = update_stream.Read(read_pixel_buffer, 0, read_pixel_buffer.Length);
+                                    bytes_read = update_stream.Read(update_download_buffer, 0, update_download_buffer.Length);
                                     if (bytes_read == 0)
                                         break;
                                     file_position += bytes_read;
-                                    input_file_stream.Write(read_pixel_buffer, 0, (int)bytes_read);
+                                    input_file_stream.Write(update_download_buffer, 0, (int)bytes_read);
                                     Program.main_form_ptr.Update_Account_Tab_Progress_Bar((int)file_length, (int)file_position);
                                 }
                             }
@@ -366,15 +366,15 @@ namespace landatia
 
                             //execute the process.. and wait for its termination
                             FileStream fs = null;
-                            Stream sr = null;
+                            Stream resource_stream = null;
 
                             string update_path = Path.Combine(appstate.local_path, "NUpdater.exe");
                             try
                             {
                                 System.Reflection.Assembly asm = System.Reflection.Assembly.GetExecutingAssembly();
                                 string resource_path = asm.GetName().Name + ".Resources.NUpdater.exe";
-                                sr = asm.GetManifestResourceStream(resource_path);
-                                if (sr == null)
+                                resource_stream = asm.GetManifestResourceStream(resource_path);
+                                if (resource_stream == null)
                                     throw new Exception();
                                 FileInfo fi = new FileInfo(update_path);
                                 if (fi.Exists)
@@ -384,7 +384,7 @@ namespace landatia
                                 int i = 0;
                                 while (true)
                                 {
-                                    i = sr.Read(buff, 0, buff.Length);
+                                    i = resource_stream.Read(buff, 0, buff.Length);
                                     if (i == 0)
                                         break;
                                     fs.Write(buff, 0, i);
@@ -398,7 +398,7 @@ namespace landatia
                             }
                             finally
                             {
-                                if (sr != null) sr.Close();
+                                if (resource_stream != null) resource_stream.Close();
                                 if (fs != null) fs.Close();
                             }
 
@@ -805,9 +805,9 @@ namespace landatia
                 }
 
                 total_bytes = 0;
-                free_bytes_available = 0;
                 total_number_of_free_bytes = 0;
-                nativeapi.GetDiskFreeSpaceEx(Program.app_state.db_location, out total_number_of_free_bytes, out total_bytes, out free_bytes_available);
+                free_bytes_available = 0;
+                nativeapi.GetDiskFreeSpaceEx(Program.app_state.db_location, out free_bytes_available, out total_bytes, out total_number_of_free_bytes);
 
                 DirectoryInfo db_reference_di = new DirectoryInfo(Program.app_state.db_location);
                 FileInfo[] db_reference_files = db_reference_di.GetFiles("Zalvira." + amazon_marketplace + "*.db");
@@ -818,9 +818,9 @@ namespace landatia
                     total_database_size += fi.Length;
                 }
 
-                if ((ulong)((long)total_number_of_free_bytes + total_database_size) < (ulong)file_buffer_size)
+                if ((ulong)((long)free_bytes_available + total_database_size) < (ulong)file_buffer_size)
                 {
-                    decimal bytes_to_clear = Math.Abs((decimal)total_number_of_free_bytes - (decimal)file_buffer_size + (decimal)total_database_size);
+                    decimal bytes_to_clear = Math.Abs((decimal)free_bytes_available - (decimal)file_buffer_size + (decimal)total_database_size);
                     if (bytes_to_clear >= 1000000)
                     {
                         try { ws.Update_Client_DB_Generation_Status(session_hash, request_id, "Please free up: " + ((long)(bytes_to_clear / 1000000)).ToString() + "Mb "); }
@@ -849,13 +849,13 @@ namespace landatia
                 #region DOWNLOAD DB FILES
 
                 Program.main_form_ptr.Show_Account_Tab_Progress_Bar(true);
-                long download_buffer = 65534;
+                long download_buffer_size = 65534;
                 long download_retries = 0;
 
                 long total_downloaded_bytes = 0;
                 long download_retry_maximum = 10;
 
-                byte[] read_buffer = new byte[download_buffer];
+                byte[] read_buffer = new byte[download_buffer_size];
 
                 try { ws.Update_Client_DB_Generation_Status(session_hash, request_id, "Downloading DB Files (zalvira.zip)"); }
                 catch { }
@@ -895,16 +895,16 @@ namespace landatia
 
                         #region INITIALIZ DOWNLOAD PROCESS
 
-                        FileInfo di = new FileInfo(Path.Combine(Program.app_state.db_location, request_id + ".zalvira.zip"));
-                        if (di.Exists)
+                        FileInfo zip_file_info = new FileInfo(Path.Combine(Program.app_state.db_location, request_id + ".zalvira.zip"));
+                        if (zip_file_info.Exists)
                         {
-                            total_downloaded_bytes = di.Length;
-                            input_file_stream = di.Open(System.IO.FileMode.Append, FileAccess.Write);
+                            total_downloaded_bytes = zip_file_info.Length;
+                            input_file_stream = zip_file_info.Open(System.IO.FileMode.Append, FileAccess.Write);
                         }
                         else
                         {
                             total_downloaded_bytes = 0;
-                            input_file_stream = di.OpenWrite();
+                            input_file_stream = zip_file_info.OpenWrite();
                         }
                         request = (HttpWebRequest)WebRequest.Create(download_path);
 
@@ -921,7 +921,7 @@ namespace landatia
 
                         #region DOWNLOAD PROCESS
 
-                        long timestamp = 0;
+                        long bytes_since_status_update = 0;
                         while (true)
                         {
                             bytes_read = stream.Read(read_buffer, 0, read_buffer.Length);
@@ -932,19 +932,19 @@ namespace landatia
 
                             input_file_stream.Write(read_buffer, 0, (int)bytes_read);
 
-                            if (timestamp > 1000000)
+                            if (bytes_since_status_update > 1000000)
                             {
-                                timestamp = 0;
+                                bytes_since_status_update = 0;
                                 try
                                 {
-                                    long speed_control = (long)((decimal)(100 * (decimal)(total_downloaded_bytes) / (decimal)(file_buffer_size)));
+                                    long percent_downloaded = (long)((decimal)(100 * (decimal)(total_downloaded_bytes) / (decimal)(file_buffer_size)));
 
-                                    ws.BeginUpdate_Client_DB_Generation_Status(session_hash, request_id, "(%" + speed_control + ") Downloading DB Files (zalvira.zip)", download_status_update_finished_callback, ws);
+                                    ws.BeginUpdate_Client_DB_Generation_Status(session_hash, request_id, "(%" + percent_downloaded + ") Downloading DB Files (zalvira.zip)", download_status_update_finished_callback, ws);
                                 }
                                 catch { }
                             }
                             else
-                                timestamp += bytes_read;
+                                bytes_since_status_update += bytes_read;
                             Program.main_form_ptr.Update_Account_Tab_Progress_Bar((int)file_buffer_size, (int)total_downloaded_bytes);
 
                         }
@@ -1819,7 +1819,7 @@ namespace landatia
                 string output_path = "";
                 string operation_info = "";
                 FileInfo output_fi;
-                StreamWriter invalid_md5_stream_writer;
+                StreamWriter test_write_stream_writer;
 
                 try
                 {
@@ -1837,9 +1837,9 @@ namespace landatia
 
                     // The write test uses a name beside the list, so the current list stays until a new one is made.
                     output_fi = new FileInfo(output_path + ".~test");
-                    invalid_md5_stream_writer = output_fi.CreateText();
-                    invalid_md5_stream_writer.Write("test");
-                    invalid_md5_stream_writer.Close();
+                    test_write_stream_writer = output_fi.CreateText();
+                    test_write_stream_writer.Write("test");
+                    test_write_stream_writer.Close();
                     output_fi = new FileInfo(output_path + ".~test");
                     if (output_fi.Exists)
                         output_fi.Delete();
@@ -2019,12 +2019,12 @@ namespace landatia
                 unsafe
                 {
                     ulong total_bytes = 0;
-                    ulong free_bytes_available = 0;
                     ulong total_number_of_free_bytes = 0;
+                    ulong free_bytes_available = 0;
 
-                    nativeapi.GetDiskFreeSpaceEx(Program.app_state.db_location, out total_number_of_free_bytes, out total_bytes, out free_bytes_available);
+                    nativeapi.GetDiskFreeSpaceEx(Program.app_state.db_location, out free_bytes_available, out total_bytes, out total_number_of_free_bytes);
 
-                    if (total_number_of_free_bytes < (ulong)(file_size * 3))
+                    if (free_bytes_available < (ulong)(file_size * 3))
                         throw new Exception("Not enough space");
 
                     Program.main_form_ptr.Show_Account_Tab_Progress_Bar(true);
