@@ -266,12 +266,12 @@ namespace landatia
             bool result = false;            
             Match match = null;
 
-            long_new_price = (int)0xffffff;
-            long_lowest_price = 0xFFFFFF;
-            long_lowest_price2 = 0xFFFFFF;
-            long_lowest_price3 = 0xFFFFFF;
-            long_lowest_price4 = 0xFFFFFF;
-            long_lowest_price5 = 0xFFFFFF;
+            long_new_price = melnenix.CONDITION_NOT_IN_DATABASE;
+            long_lowest_price = melnenix.CONDITION_NOT_IN_DATABASE;
+            long_lowest_price2 = melnenix.CONDITION_NOT_IN_DATABASE;
+            long_lowest_price3 = melnenix.CONDITION_NOT_IN_DATABASE;
+            long_lowest_price4 = melnenix.CONDITION_NOT_IN_DATABASE;
+            long_lowest_price5 = melnenix.CONDITION_NOT_IN_DATABASE;
             long_sales_rank = 0x3FFF;            
             long_total_offers = 0x3FFF;
 

@@ -37,13 +37,13 @@ namespace landatia
         public string black_hitlist = "Zalvira.black.hitlist.lst";
 
         //These long numbers contain the values of the price, the sales rank, and condition for the latest scan.
-        public long long_new_price = 16777215;
-        public long long_average_price = 16777215;
-        public long long_lowest_price = 16777215;
-        public long long_lowest_price2 = 16777215;
-        public long long_lowest_price3 = 16777215;
-        public long long_lowest_price4 = 16777215;
-        public long long_lowest_price5 = 16777215;
+        public long long_new_price = melnenix.CONDITION_NOT_IN_DATABASE;
+        public long long_average_price = melnenix.CONDITION_NOT_IN_DATABASE;
+        public long long_lowest_price = melnenix.CONDITION_NOT_IN_DATABASE;
+        public long long_lowest_price2 = melnenix.CONDITION_NOT_IN_DATABASE;
+        public long long_lowest_price3 = melnenix.CONDITION_NOT_IN_DATABASE;
+        public long long_lowest_price4 = melnenix.CONDITION_NOT_IN_DATABASE;
+        public long long_lowest_price5 = melnenix.CONDITION_NOT_IN_DATABASE;
         public long lowest_seller_condition_id1 = 0;
         public long lowest_seller_condition_id2 = 0;
         public long lowest_seller_condition_id3 = 0;
@@ -61,7 +61,7 @@ namespace landatia
         public string catalog_name = "";
 
         public long preorder_condition_id = -1;
-        public long preorder_average_asking_price = 16777215;
+        public long preorder_average_asking_price = melnenix.CONDITION_NOT_IN_DATABASE;
 
         public long long_weight = -1;
         public info_types info_case = info_types.READ_NOT_FOUND;
@@ -580,14 +580,14 @@ namespace landatia
             total_items_scanned++;
             // 16777215 is skipped here and never added to the totals. 16383 is likewise skipped
             // for ranks below.
-            if (tr.triggered_price != 16777215)
+            if (tr.triggered_price != melnenix.CONDITION_NOT_IN_DATABASE)
             {
                 total_item_value += tr.triggered_price;
             }
             if (tr.trigger_result == trigger_types.LOWEST_PRICE)
             {
                 total_filtered_items_scanned++;
-                if (tr.triggered_price != 16777215)
+                if (tr.triggered_price != melnenix.CONDITION_NOT_IN_DATABASE)
                 {
                     total_filtered_item_value += long_lowest_price;
                 }
@@ -599,7 +599,7 @@ namespace landatia
             else if (tr.trigger_result == trigger_types.NEW_PRICE)
             {
                 total_filtered_items_scanned++;
-                if (long_new_price != 16777215)
+                if (long_new_price != melnenix.CONDITION_NOT_IN_DATABASE)
                 {
                     total_filtered_item_value += long_new_price;
                 }

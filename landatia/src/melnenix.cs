@@ -166,12 +166,12 @@ namespace landatia
             db_messages loaded = db_messages.FILE_ERROR;
             FileStream fs = null;
             BinaryReader br = null;
-            long_new_price = 16777215;
-            long_lowest_price = 16777215;
-            long_lowest_price2 = 16777215;
-            long_lowest_price3 = 16777215;
-            long_lowest_price4 = 16777215;
-            long_lowest_price5 = 16777215;
+            long_new_price = CONDITION_NOT_IN_DATABASE;
+            long_lowest_price = CONDITION_NOT_IN_DATABASE;
+            long_lowest_price2 = CONDITION_NOT_IN_DATABASE;
+            long_lowest_price3 = CONDITION_NOT_IN_DATABASE;
+            long_lowest_price4 = CONDITION_NOT_IN_DATABASE;
+            long_lowest_price5 = CONDITION_NOT_IN_DATABASE;
             lowest_seller_condition_id1 = 0;
             lowest_seller_condition_id2 = 0;
             lowest_seller_condition_id3 = 0;
@@ -183,7 +183,7 @@ namespace landatia
             index = -1;
             long_preorder_condition_id = 0;
             long_preorder_quantity = 0;
-            long_preorder_average_asking_price = 16777215;
+            long_preorder_average_asking_price = CONDITION_NOT_IN_DATABASE;
             stitle = "";
             long_weight = -1;
 
@@ -226,12 +226,12 @@ namespace landatia
             // 16777215 is 2^24-1, every bit of a 24-bit price field set, and it marks "no price".
             // convert_price_as_string, calculate_average_price and the low-baller filter all skip
             // it. 16383 plays the same role for rank and offers.
-            long_new_price = 16777215;
-            long_lowest_price = 16777215;
-            long_lowest_price2 = 16777215;
-            long_lowest_price3 = 16777215;
-            long_lowest_price4 = 16777215;
-            long_lowest_price5 = 16777215;
+            long_new_price = CONDITION_NOT_IN_DATABASE;
+            long_lowest_price = CONDITION_NOT_IN_DATABASE;
+            long_lowest_price2 = CONDITION_NOT_IN_DATABASE;
+            long_lowest_price3 = CONDITION_NOT_IN_DATABASE;
+            long_lowest_price4 = CONDITION_NOT_IN_DATABASE;
+            long_lowest_price5 = CONDITION_NOT_IN_DATABASE;
             lowest_seller_condition_id1 = 0;
             lowest_seller_condition_id2 = 0;
             lowest_seller_condition_id3 = 0;
@@ -244,7 +244,7 @@ namespace landatia
             stitle = "";
             long_preorder_condition_id = 0;
             long_preorder_quantity = 0;
-            long_preorder_average_asking_price = 16777215;
+            long_preorder_average_asking_price = CONDITION_NOT_IN_DATABASE;
             long_weight = 0;
 
             ASCIIEncoding encoding = new ASCIIEncoding();
@@ -430,12 +430,12 @@ namespace landatia
         {
             const char leading_character_to_trim = '0';
             bool success = true;
-            Int64 long_new_price = 16777215;
-            Int64 long_lowest_price = 16777215;
-            Int64 long_lowest_price2 = 16777215;
-            Int64 long_lowest_price3 = 16777215;
-            Int64 long_lowest_price4 = 16777215;
-            Int64 long_lowest_price5 = 16777215;
+            Int64 long_new_price = CONDITION_NOT_IN_DATABASE;
+            Int64 long_lowest_price = CONDITION_NOT_IN_DATABASE;
+            Int64 long_lowest_price2 = CONDITION_NOT_IN_DATABASE;
+            Int64 long_lowest_price3 = CONDITION_NOT_IN_DATABASE;
+            Int64 long_lowest_price4 = CONDITION_NOT_IN_DATABASE;
+            Int64 long_lowest_price5 = CONDITION_NOT_IN_DATABASE;
             Int64 lowest_seller_condition_id1 = 0;
             Int64 lowest_seller_condition_id2 = 0;
             Int64 lowest_seller_condition_id3 = 0;
@@ -447,7 +447,7 @@ namespace landatia
             Int64 index = -1;
             Int64 long_preorder_condition_id = -1;
             Int64 long_preorder_quantity = 0;
-            Int64 long_preorder_average_asking_price = 16777215;
+            Int64 long_preorder_average_asking_price = CONDITION_NOT_IN_DATABASE;
             string stitle = "";
             Int64 long_weight = -1;
 
@@ -573,7 +573,7 @@ namespace landatia
             {
                 return employee_code_to_show;
             }
-            if (value == 16777215)
+            if (value == CONDITION_NOT_IN_DATABASE)
             {
                 return "";
             }
@@ -662,27 +662,27 @@ namespace landatia
             decimal total = 0;
             decimal average = 0;
 
-            if (value1 != 16777215)
+            if (value1 != CONDITION_NOT_IN_DATABASE)
             {
                 count++;
                 total += value1;
             }
-            if (value2 != 16777215)
+            if (value2 != CONDITION_NOT_IN_DATABASE)
             {
                 count++;
                 total += value2;
             }
-            if (value3 != 16777215)
+            if (value3 != CONDITION_NOT_IN_DATABASE)
             {
                 count++;
                 total += value3;
             }
-            if (value4 != 16777215)
+            if (value4 != CONDITION_NOT_IN_DATABASE)
             {
                 count++;
                 total += value4;
             }
-            if (value5 != 16777215)
+            if (value5 != CONDITION_NOT_IN_DATABASE)
             {
                 count++;
                 total += value5;
@@ -693,7 +693,7 @@ namespace landatia
                 average = total / count;
                 return (Int64)Decimal.Round(average, 2);
             }
-            return 16777215;
+            return CONDITION_NOT_IN_DATABASE;
         }
 
         /// <summary>
@@ -711,27 +711,27 @@ namespace landatia
             decimal total = 0;
             decimal average = 0;
 
-            if (value1 != 16777215)
+            if (value1 != CONDITION_NOT_IN_DATABASE)
             {
                 count++;
                 total += value1;
             }
-            if (value2 != 16777215)
+            if (value2 != CONDITION_NOT_IN_DATABASE)
             {
                 count++;
                 total += value2;
             }
-            if (value3 != 16777215)
+            if (value3 != CONDITION_NOT_IN_DATABASE)
             {
                 count++;
                 total += value3;
             }
-            if (value4 != 16777215)
+            if (value4 != CONDITION_NOT_IN_DATABASE)
             {
                 count++;
                 total += value4;
             }
-            if (value5 != 16777215)
+            if (value5 != CONDITION_NOT_IN_DATABASE)
             {
                 count++;
                 total += value5;
@@ -749,26 +749,26 @@ namespace landatia
             }
             else
             {
-                return 16777215;
+                return (int)CONDITION_NOT_IN_DATABASE;
             }
             total = 0;
-            if (value1 != 16777215)
+            if (value1 != CONDITION_NOT_IN_DATABASE)
             {
                 total += ((value1 - average) * (value1 - average));
             }
-            if (value2 != 16777215)
+            if (value2 != CONDITION_NOT_IN_DATABASE)
             {
                 total += ((value2 - average) * (value2 - average));
             }
-            if (value3 != 16777215)
+            if (value3 != CONDITION_NOT_IN_DATABASE)
             {
                 total += ((value3 - average) * (value3 - average));
             }
-            if (value4 != 16777215)
+            if (value4 != CONDITION_NOT_IN_DATABASE)
             {
                 total += ((value4 - average) * (value4 - average));
             }
-            if (value5 != 16777215)
+            if (value5 != CONDITION_NOT_IN_DATABASE)
             {
                 total += ((value5 - average) * (value5 - average));
             }

@@ -265,7 +265,7 @@ namespace landatia {
                             Program.app_state.last_data_entry_value = data;
                             // Logged with the no-price and no-rank sentinels, so history shows the
                             // item without a price.
-                            History.Save_Scanned_Data_To_History_Database(data, 16777215L, 16383L, "Black item" + data, Program.app_state.amazon_marketplace_name);
+                            History.Save_Scanned_Data_To_History_Database(data, melnenix.CONDITION_NOT_IN_DATABASE, 16383L, "Black item" + data, Program.app_state.amazon_marketplace_name);
                             return;
                         }
                     }
@@ -303,7 +303,7 @@ namespace landatia {
 							}
                             Program.main_form_ptr.Display_Title_Message(title_message, data);
                             Program.app_state.last_data_entry_value = data;
-                            History.Save_Scanned_Data_To_History_Database(data, 16777215L, 16383L, "White item" + data, Program.app_state.amazon_marketplace_name);
+                            History.Save_Scanned_Data_To_History_Database(data, melnenix.CONDITION_NOT_IN_DATABASE, 16383L, "White item" + data, Program.app_state.amazon_marketplace_name);
                             return;
                         }
                     }
@@ -355,7 +355,7 @@ namespace landatia {
                                             "Try soft-resetting the PDA and see if the issue goes away. Contact support@pricing-help.example",
                                             "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                                     }
-                                    History.Save_Scanned_Data_To_History_Database(data, 16777215L, 16383L,
+                                    History.Save_Scanned_Data_To_History_Database(data, melnenix.CONDITION_NOT_IN_DATABASE, 16383L,
                                         "!!Error Resolving Code!!", Program.app_state.amazon_marketplace_name);
 									return;
                                 }
@@ -392,7 +392,7 @@ namespace landatia {
                                                 "Try soft-resetting the PDA and see if the issue goes away. Contact support@pricing-help.example",
                                                 "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                                         }
-                                        History.Save_Scanned_Data_To_History_Database(data, 16777215L, 16383L,
+                                        History.Save_Scanned_Data_To_History_Database(data, melnenix.CONDITION_NOT_IN_DATABASE, 16383L,
                                             "!!Error Resolving Code!!", Program.app_state.amazon_marketplace_name);
                                         return;
                                     }
@@ -459,7 +459,7 @@ namespace landatia {
                                     Voice_Queue_Class.Hard_Error_Glass_Breaking();
                                     Program.main_form_ptr.Display_Title_Message("!!Error Resolving Code!!", data);
                                     Program.app_state.last_data_entry_value = "";
-                                    History.Save_Scanned_Data_To_History_Database(data, 16777215L, 16383L,
+                                    History.Save_Scanned_Data_To_History_Database(data, melnenix.CONDITION_NOT_IN_DATABASE, 16383L,
                                         "!!Error Resolving Code!!", Program.app_state.amazon_marketplace_name);
 									return;
                                 }
@@ -503,12 +503,12 @@ namespace landatia {
                             // "missing" value: 16777215 (2^24-1) for prices, 16383 (2^14-1) for
                             // rank and offers, -1 for indexes. This keeps the display from showing
                             // anything left over from the previous item.
-                            Program.app_state.long_new_price = 16777215L;
-                            Program.app_state.long_lowest_price = 16777215L;
-                            Program.app_state.long_lowest_price2 = 16777215L;
-                            Program.app_state.long_lowest_price3 = 16777215L;
-                            Program.app_state.long_lowest_price4 = 16777215L;
-                            Program.app_state.long_lowest_price5 = 16777215L;
+                            Program.app_state.long_new_price = melnenix.CONDITION_NOT_IN_DATABASE;
+                            Program.app_state.long_lowest_price = melnenix.CONDITION_NOT_IN_DATABASE;
+                            Program.app_state.long_lowest_price2 = melnenix.CONDITION_NOT_IN_DATABASE;
+                            Program.app_state.long_lowest_price3 = melnenix.CONDITION_NOT_IN_DATABASE;
+                            Program.app_state.long_lowest_price4 = melnenix.CONDITION_NOT_IN_DATABASE;
+                            Program.app_state.long_lowest_price5 = melnenix.CONDITION_NOT_IN_DATABASE;
                             Program.app_state.lowest_seller_condition_id1 = 0;
                             Program.app_state.lowest_seller_condition_id2 = 0;
                             Program.app_state.lowest_seller_condition_id3 = 0;
@@ -521,7 +521,7 @@ namespace landatia {
                             Program.app_state.title = "<Unknown barcode...>";
                             Program.app_state.catalog_name = "";
                             Program.app_state.preorder_condition_id = -1;
-                            Program.app_state.preorder_average_asking_price = 16777215L;
+                            Program.app_state.preorder_average_asking_price = melnenix.CONDITION_NOT_IN_DATABASE;
                             Program.app_state.preorder_quantity = 0;
                             Program.app_state.white_hitlist_index = -1;
                             Program.app_state.black_hitlist_index = -1;
@@ -703,7 +703,7 @@ namespace landatia {
                         // and then it is read as "not available".
                         long call = melnenix.calculate_average_price(Program.app_state.long_lowest_price, Program.app_state.long_lowest_price2,
                             Program.app_state.long_lowest_price3, Program.app_state.long_lowest_price4, Program.app_state.long_lowest_price5);
-                        if (call != 16777215L)
+                        if (call != melnenix.CONDITION_NOT_IN_DATABASE)
                         {
                             if (Program.app_state.disable_voice_prompts_flag == false)
                             {
@@ -750,7 +750,7 @@ namespace landatia {
 
                 case info_types.READ_LOWEST_PRICE:
 
-                    if (Program.app_state.long_lowest_price != 16777215L)
+                    if (Program.app_state.long_lowest_price != melnenix.CONDITION_NOT_IN_DATABASE)
                     {
                         if (Program.app_state.disable_voice_prompts_flag == false)
                         {
@@ -792,7 +792,7 @@ namespace landatia {
                 case info_types.READ_LOWEST_PRICE2: // try 2nd price as an option
                     // Prices 2 to 5 each use 16777215 for a missing offer and advance to the next
                     // step when it is missing.
-                    if (Program.app_state.long_lowest_price2 != 16777215L)
+                    if (Program.app_state.long_lowest_price2 != melnenix.CONDITION_NOT_IN_DATABASE)
                     {
                         if (Program.app_state.disable_voice_prompts_flag == false)
                         {
@@ -816,7 +816,7 @@ namespace landatia {
                     }
                     goto case info_types.READ_LOWEST_PRICE3;
                 case info_types.READ_LOWEST_PRICE3: // try 3rd price as an option
-                    if (Program.app_state.long_lowest_price3 != 16777215L)
+                    if (Program.app_state.long_lowest_price3 != melnenix.CONDITION_NOT_IN_DATABASE)
                     {
                         if (Program.app_state.disable_voice_prompts_flag == false)
                         {
@@ -840,7 +840,7 @@ namespace landatia {
                     }
                     goto case info_types.READ_LOWEST_PRICE4;
                 case info_types.READ_LOWEST_PRICE4: // try 4th price as an option
-                    if (Program.app_state.long_lowest_price4 != 16777215L)
+                    if (Program.app_state.long_lowest_price4 != melnenix.CONDITION_NOT_IN_DATABASE)
                     {
                         if (Program.app_state.disable_voice_prompts_flag == false)
                         {
@@ -864,7 +864,7 @@ namespace landatia {
                     }
                     goto case info_types.READ_LOWEST_PRICE5;
                 case info_types.READ_LOWEST_PRICE5: // try 5th price as an option
-                    if (Program.app_state.long_lowest_price5 != 16777215L)
+                    if (Program.app_state.long_lowest_price5 != melnenix.CONDITION_NOT_IN_DATABASE)
                     {
                         if (Program.app_state.disable_voice_prompts_flag == false)
                         {
@@ -888,7 +888,7 @@ namespace landatia {
                     }
                     goto case info_types.READ_NEW_PRICE;
                 case info_types.READ_NEW_PRICE: // try new price call play here
-                    if (Program.app_state.long_new_price != 16777215L)
+                    if (Program.app_state.long_new_price != melnenix.CONDITION_NOT_IN_DATABASE)
                     {
                         if (Program.app_state.disable_voice_prompts_flag == false)
                         {

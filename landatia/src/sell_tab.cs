@@ -89,7 +89,7 @@ namespace landatia
                 valid_code = false;
             }
 
-            long new_price, p1 = 16777215, p2 = 16777215, p3 = 16777215, p4 = 16777215, p5 = 16777215;
+            long new_price, p1 = melnenix.CONDITION_NOT_IN_DATABASE, p2 = melnenix.CONDITION_NOT_IN_DATABASE, p3 = melnenix.CONDITION_NOT_IN_DATABASE, p4 = melnenix.CONDITION_NOT_IN_DATABASE, p5 = melnenix.CONDITION_NOT_IN_DATABASE;
             long c1, c2, c3, c4, c5, offers, catalog_id = -1, index = -1, pre_condition, pre_quantity, pre_price, weight;
             long rank = 16383;
             string title = "";
@@ -156,7 +156,7 @@ namespace landatia
                 title = "";
                 catalog_name = "";
                 rank = 16383;
-                p1 = p2 = p3 = p4 = p5 = 16777215;
+                p1 = p2 = p3 = p4 = p5 = melnenix.CONDITION_NOT_IN_DATABASE;
             }
 
             // The price starts from the lowest offer, or from the average of the five lowest, and
@@ -169,7 +169,7 @@ namespace landatia
                 base_price = melnenix.calculate_average_price(p1, p2, p3, p4, p5);
             }
             decimal price = 0;
-            if (base_price == 16777215)
+            if (base_price == melnenix.CONDITION_NOT_IN_DATABASE)
             {
                 if (Program.app_state.template_auto_set_unavailable_price_flag)
                 {

@@ -136,7 +136,7 @@ namespace landatia
                   {
                      // Starting value. A no-rank match requires the price to stay below it, so a
                      // calculated price of 16777215 never fires.
-                     int calculated_price= 16777215;
+                     int calculated_price= (int)melnenix.CONDITION_NOT_IN_DATABASE;
 
                      //is average triggering on?
                      if (trigger_on_average_flag == true)
@@ -161,7 +161,7 @@ namespace landatia
                      {
                         if (this[i].no_rank_enabled_flag == true)
                         {
-                           if (calculated_price >= this[i].no_rank_price && calculated_price < 16777215)
+                           if (calculated_price >= this[i].no_rank_price && calculated_price < melnenix.CONDITION_NOT_IN_DATABASE)
                            {
                               //match found @ no rank
                               trigger_result.trigger_sound_path= Get_No_Rank_Trigger_Sound (catalog_name);
@@ -190,7 +190,7 @@ namespace landatia
                               //process enabled levels
                               if (max_rank <= this[i].rank[current_level])
                               {
-                                 if (calculated_price >= this[i].price[current_level] && calculated_price < 16777215)
+                                 if (calculated_price >= this[i].price[current_level] && calculated_price < melnenix.CONDITION_NOT_IN_DATABASE)
                                  {
                                     //match found @ level current_level
                                     trigger_result.trigger_sound_path= Get_Trigger_Sound (catalog_name, current_level);
@@ -204,7 +204,7 @@ namespace landatia
                         // rank. No price (16777215) never matches. With no level enabled, max_lowest_price stays 0, so any positive
                         // price gives PRICE_ONLY. Example: thresholds 500 and 1200, price 1300,
                         // rank above both limits: PRICE_ONLY.
-                        if (calculated_price > max_lowest_price && calculated_price < 16777215)
+                        if (calculated_price > max_lowest_price && calculated_price < melnenix.CONDITION_NOT_IN_DATABASE)
                         {
                            if (trigger_result.trigger_result == trigger_types.DUD)
                            {
@@ -225,7 +225,7 @@ namespace landatia
                         {
                            if (this[i].no_rank_enabled_flag == true)
                            {
-                              if (lowest_new_price >= this[i].no_rank_price &&lowest_new_price < 16777215)
+                              if (lowest_new_price >= this[i].no_rank_price &&lowest_new_price < melnenix.CONDITION_NOT_IN_DATABASE)
                               {
                                  //match found @ no rank
                                  trigger_result.trigger_sound_path= Get_No_Rank_Trigger_Sound (catalog_name);
