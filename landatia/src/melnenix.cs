@@ -1208,32 +1208,32 @@ namespace landatia
             {
                 return -1;
             }
-            int upc_pricing_records = get_total_records(upc_index_path, 8);
+            int upc_index_records = get_total_records(upc_index_path, 8);
 
+            if (-1 == upc_index_records)
+            {
+                return -1;
+            }
+
+            int ean_index_records = get_total_records(ean_index_path, 8);
+            if (-1 == ean_index_records)
+            {
+                return -1;
+            }
+
+            int upc_pricing_records = get_total_records(upc_pricing_path, 78);
             if (-1 == upc_pricing_records)
             {
                 return -1;
             }
-
-            int isbn_pricing_records = get_total_records(ean_index_path, 8);
-            if (-1 == isbn_pricing_records)
+            int ean_pricing_records = get_total_records(ean_pricing_path, 78);
+            if (-1 == ean_pricing_records)
             {
                 return -1;
             }
-
-            int upc_catalog_records = get_total_records(upc_pricing_path, 78);
-            if (-1 == upc_catalog_records)
-            {
-                return -1;
-            }
-            int ean_catalog_records = get_total_records(ean_pricing_path, 78);
-            if (-1 == ean_catalog_records)
-            {
-                return -1;
-            }
-            int total_catalog_records = upc_catalog_records + ean_catalog_records;
+            int total_pricing_records = upc_pricing_records + ean_pricing_records;
             
-            return total_catalog_records;
+            return total_pricing_records;
         }
         #endregion
     }
