@@ -826,32 +826,32 @@ namespace mivatia
 
         private bool IsDBListed()
         {
-            List<string> adderss = new List<string>();
+            List<string> info_lines = new List<string>();
 
             using ( StreamReader sr = File.OpenText ( Path.Combine( db_path, info_file_full_name) ) )
             {
                 while ( !sr.EndOfStream )
                 {
-                    adderss.Add ( sr.ReadLine ( ) );
+                    info_lines.Add ( sr.ReadLine ( ) );
                 }
             }
 
-            if ( adderss == null )
+            if ( info_lines == null )
                 return true;
 
-            if ( adderss.Count < 7 )
+            if ( info_lines.Count < 7 )
                 return true;
 
 
-            if ( adderss[6].Length > 27 )
+            if ( info_lines[6].Length > 27 )
             {
-                string amzIP = adderss[6];
-                amzIP = amzIP.Substring ( 20, 6 );
-                if ( amzIP == "Listed" )
+                string price_basis = info_lines[6];
+                price_basis = price_basis.Substring ( 20, 6 );
+                if ( price_basis == "Listed" )
                 {
                     return true;
                 }
-                else if ( amzIP == "Landed" )
+                else if ( price_basis == "Landed" )
                 {
                     return false;
                 }
@@ -2761,7 +2761,7 @@ namespace mivatia
 
                 //Maps the legacy catalog byte to the catalog id.
                             //Db Col, RID Glob
-                long[ , ] fumanchu = {  { 0, 0 }
+                long[ , ] legacy_catalog_map = {  { 0, 0 }
                                   , { 1, 0 }
                                   , { 2, 0 }
                                   , { 3, 0 }
@@ -2867,9 +2867,9 @@ namespace mivatia
                     temp_asin.dynamic_object.new_offers.Add ( offer_a );
 
                     //Catalog in RID Format
-                    long low_byte_temp_int = ( long ) ( temp_int >> 24 );
+                    long catalog_byte = ( long ) ( temp_int >> 24 );
 
-                    catalog_class.catalog_enum catalog_type = ( catalog_class.catalog_enum ) ( ( sbyte ) ( fumanchu [ low_byte_temp_int, 1 ] ) );
+                    catalog_class.catalog_enum catalog_type = ( catalog_class.catalog_enum ) ( ( sbyte ) ( legacy_catalog_map [ catalog_byte, 1 ] ) );
                     temp_asin.static_object.catalog.catalog_id = catalog_type;
 
                     //Weight
