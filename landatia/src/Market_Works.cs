@@ -11,7 +11,7 @@ namespace landatia
     {
         static public System.Reflection.Assembly asm = System.Reflection.Assembly.GetExecutingAssembly();
 
-        public static Image Get_Condition_Image(string market_name)
+        public static Image Get_Market_Flag_Image(string market_name)
         {
             Bitmap bitmap = null;
 

@@ -82,7 +82,7 @@ namespace landatia
       /// Time of the last successful request. It is set at class load, so a call within a second of
       /// startup also waits.
       /// </summary>
-      private static DateTime start_time = DateTime.Now;
+      private static DateTime last_request_time = DateTime.Now;
 
     /// <summary>
     /// Posts file_data to the upload endpoint picked by upload_type. Returns the response body, or
@@ -214,7 +214,7 @@ namespace landatia
                     Cursor.Current = Cursors.WaitCursor;
 
                     // For example, if the last request finished 300 ms ago, this sleeps 700 ms.
-                    TimeSpan ts = DateTime.Now.Subtract(start_time);
+                    TimeSpan ts = DateTime.Now.Subtract(last_request_time);
                     if (ts.TotalMilliseconds < 1000.0)
                         System.Threading.Thread.Sleep((int) (1000.0 - ts.TotalMilliseconds));
 
@@ -235,7 +235,7 @@ namespace landatia
 
                     // Only set after a full read, so spacing is measured from completion. A failed
                     // call does not restart the interval.
-                    start_time = DateTime.Now;
+                    last_request_time = DateTime.Now;
                     Cursor.Current = Cursors.Default;
                 }
             }

@@ -159,9 +159,9 @@ namespace landatia
 		public delegate void Initialize_File_Directory_Structure_Delegate();
 		public void Launch_Populate_picker_Tree()
 		{
-            System.Threading.Thread InitializeLyricTree_Thread = new System.Threading.Thread(new System.Threading.ThreadStart(Initialize_File_Directory_Structure));
+            System.Threading.Thread populate_tree_thread = new System.Threading.Thread(new System.Threading.ThreadStart(Initialize_File_Directory_Structure));
 
-            InitializeLyricTree_Thread.Start();
+            populate_tree_thread.Start();
 		}
 		/// <summary>
 		/// Entered on a worker thread from Launch_Populate_picker_Tree, then re-enters itself

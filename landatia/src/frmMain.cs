@@ -715,7 +715,7 @@ namespace landatia
         		}
         		
         		// The image depends only on the market name passed in.
-        		market_image.Image = Market_Works.Get_Condition_Image(market_name);
+        		market_image.Image = Market_Works.Get_Market_Flag_Image(market_name);
 
         	}
         	catch

@@ -1107,44 +1107,44 @@ namespace landatia
                 // Resource names are the assembly name followed by the dotted path of the embedded
                 // file. If none matches, GetManifestResourceStream returns null and the Bitmap
                 // constructor throws, ending in the message box below.
-                Assembly img = Assembly.GetExecutingAssembly();
+                Assembly assembly = Assembly.GetExecutingAssembly();
 
                 //Setup all pictures to off as default case
-                Bitmap bm = new Bitmap(img.GetManifestResourceStream(img.GetName().Name + ".Main_Art.price.screen.site.button.off.jpg"));
+                Bitmap bm = new Bitmap(assembly.GetManifestResourceStream(assembly.GetName().Name + ".Main_Art.price.screen.site.button.off.jpg"));
                 site_header.Image = bm;
 
-                bm = new Bitmap(img.GetManifestResourceStream(img.GetName().Name + ".Main_Art.price.screen.pricing.button.off.jpg"));
+                bm = new Bitmap(assembly.GetManifestResourceStream(assembly.GetName().Name + ".Main_Art.price.screen.pricing.button.off.jpg"));
                 pricing_header.Image = bm;
 
-                bm = new Bitmap(img.GetManifestResourceStream(img.GetName().Name + ".Main_Art.price.screen.trigger.button.off.jpg"));
+                bm = new Bitmap(assembly.GetManifestResourceStream(assembly.GetName().Name + ".Main_Art.price.screen.trigger.button.off.jpg"));
                 trigger_header.Image = bm;
 
-                bm = new Bitmap(img.GetManifestResourceStream(img.GetName().Name + ".Main_Art.price.screen.info.button.off.jpg"));
+                bm = new Bitmap(assembly.GetManifestResourceStream(assembly.GetName().Name + ".Main_Art.price.screen.info.button.off.jpg"));
                 info_header.Image = bm;
 
                 switch (positions)
                 {
                     case panel_positions.SITE_PANEL:
                         //Draw selected
-                        bm = new Bitmap(img.GetManifestResourceStream(img.GetName().Name + ".Main_Art.price.screen.site.button.on.jpg"));
+                        bm = new Bitmap(assembly.GetManifestResourceStream(assembly.GetName().Name + ".Main_Art.price.screen.site.button.on.jpg"));
                         site_header.Image = bm;
                         break;
 
                     case panel_positions.PRICING_PANEL:
                         //Draw selected
-                        bm = new Bitmap(img.GetManifestResourceStream(img.GetName().Name + ".Main_Art.price.screen.pricing.button.on.jpg"));
+                        bm = new Bitmap(assembly.GetManifestResourceStream(assembly.GetName().Name + ".Main_Art.price.screen.pricing.button.on.jpg"));
                         pricing_header.Image = bm;
                         break;
 
                     case panel_positions.TRIGGER_PANEL:
                         //Draw selected
-                        bm = new Bitmap(img.GetManifestResourceStream(img.GetName().Name + ".Main_Art.price.screen.trigger.button.on.jpg"));
+                        bm = new Bitmap(assembly.GetManifestResourceStream(assembly.GetName().Name + ".Main_Art.price.screen.trigger.button.on.jpg"));
                         trigger_header.Image = bm;
                         break;
 
                     case panel_positions.INFO_PANEL:
                         //Draw selected
-                        bm = new Bitmap(img.GetManifestResourceStream(img.GetName().Name + ".Main_Art.price.screen.info.button.on.jpg"));
+                        bm = new Bitmap(assembly.GetManifestResourceStream(assembly.GetName().Name + ".Main_Art.price.screen.info.button.on.jpg"));
                         info_header.Image = bm;
                         break;
                 }
@@ -1169,10 +1169,10 @@ namespace landatia
             {
                 return;
             }
-            Assembly img = Assembly.GetExecutingAssembly();
+            Assembly assembly = Assembly.GetExecutingAssembly();
 
             //Draw pressed
-            Bitmap bm = new Bitmap(img.GetManifestResourceStream(img.GetName().Name + ".Main_Art.price.screen.site.button.down.jpg"));
+            Bitmap bm = new Bitmap(assembly.GetManifestResourceStream(assembly.GetName().Name + ".Main_Art.price.screen.site.button.down.jpg"));
             site_header.Image = bm;
 
         }
@@ -1186,10 +1186,10 @@ namespace landatia
             {
                 return;
             }
-            Assembly img = Assembly.GetExecutingAssembly();
+            Assembly assembly = Assembly.GetExecutingAssembly();
 
             //Draw pressed
-            Bitmap bm = new Bitmap(img.GetManifestResourceStream(img.GetName().Name + ".Main_Art.price.screen.pricing.button.down.jpg"));
+            Bitmap bm = new Bitmap(assembly.GetManifestResourceStream(assembly.GetName().Name + ".Main_Art.price.screen.pricing.button.down.jpg"));
             pricing_header.Image = bm;
         }
         /// <summary>
@@ -1202,10 +1202,10 @@ namespace landatia
             {
                 return;
             }
-            Assembly img = Assembly.GetExecutingAssembly();
+            Assembly assembly = Assembly.GetExecutingAssembly();
 
             //Draw pressed
-            Bitmap bm = new Bitmap(img.GetManifestResourceStream(img.GetName().Name + ".Main_Art.price.screen.trigger.button.down.jpg"));
+            Bitmap bm = new Bitmap(assembly.GetManifestResourceStream(assembly.GetName().Name + ".Main_Art.price.screen.trigger.button.down.jpg"));
             trigger_header.Image = bm;
         }
         /// <summary>
@@ -1218,10 +1218,10 @@ namespace landatia
             {
                 return;
             }
-            Assembly img = Assembly.GetExecutingAssembly();
+            Assembly assembly = Assembly.GetExecutingAssembly();
 
             //Draw pressed
-            Bitmap bm = new Bitmap(img.GetManifestResourceStream(img.GetName().Name + ".Main_Art.price.screen.info.button.down.jpg"));
+            Bitmap bm = new Bitmap(assembly.GetManifestResourceStream(assembly.GetName().Name + ".Main_Art.price.screen.info.button.down.jpg"));
             info_header.Image = bm;
         }
         private void site_help_link_Click(object sender, System.EventArgs e)

@@ -22,7 +22,7 @@ namespace landatia
       private System.Windows.Forms.Label version;
       public static System.Threading.Thread splash_thread= null;
       public static splash_form sf= null;
-      public static System.Windows.Forms.Timer idle_reset_timer= new System.Windows.Forms.Timer ();
+      public static System.Windows.Forms.Timer splash_refresh_timer= new System.Windows.Forms.Timer ();
       public static int current= 0;
       public static int total= 0;
       public static bool kill_flag= false;
@@ -46,7 +46,7 @@ namespace landatia
          {
             if (kill_flag)
             {
-               idle_reset_timer.Dispose ();
+               splash_refresh_timer.Dispose ();
                // Closing the form ends Application.Run, which lets the splash thread finish.
                sf.Close ();
             }
@@ -65,9 +65,9 @@ namespace landatia
       {
          try
          {
-            idle_reset_timer.Tick += new EventHandler (Live_Timer);
-            idle_reset_timer.Interval= 100;
-            idle_reset_timer.Enabled= true;
+            splash_refresh_timer.Tick += new EventHandler (Live_Timer);
+            splash_refresh_timer.Interval= 100;
+            splash_refresh_timer.Enabled= true;
             // Centres the form on the screen. Example: on a 240x320 screen a 128x128 form gets
             // Left 56 and Top 96.
             this.Top= (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height / 2) - (this.Height / 2);

@@ -292,10 +292,10 @@ namespace landatia
                 
                 long timer_interval = -1;
 
-                DateTime end_time = System.DateTime.Now;
-                DateTime start_time = Convert.ToDateTime(Program.app_state.automatic_update_time, System.Globalization.CultureInfo.InvariantCulture);
+                DateTime now = System.DateTime.Now;
+                DateTime scheduled_update_time = Convert.ToDateTime(Program.app_state.automatic_update_time, System.Globalization.CultureInfo.InvariantCulture);
                 System.TimeSpan diff;
-                diff = start_time.Subtract(end_time); // get the difference between the two dates
+                diff = scheduled_update_time.Subtract(now); // get the difference between the two dates
                 diff.Duration();
 
                 if (diff.Hours < 0 || diff.Minutes < 0 || diff.Seconds < 0)
