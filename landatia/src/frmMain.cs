@@ -579,7 +579,7 @@ namespace landatia
        			xdivider = pricing_panel.Width / 960; 
    			}
         	
-        	pricing_panel.Left = (int)((int)x * xdivider);
+        	pricing_panel.Left = x * xdivider;
         	}
         	catch
         	{

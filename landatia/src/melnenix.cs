@@ -373,17 +373,17 @@ namespace landatia
                 }
 
                 // Initialize data
-                string[] catalog_name = get_all_catalog_ids(Program.app_state.catalog_path);
-                for (int jj = 0; jj < catalog_name.Length; jj++)
+                string[] catalog_ids = get_all_catalog_ids(Program.app_state.catalog_path);
+                for (int jj = 0; jj < catalog_ids.Length; jj++)
                 {
-                    catalog_count.Add(catalog_name[jj], 0);
+                    catalog_count.Add(catalog_ids[jj], 0);
                 }
 
 
                 int catalog_id_offset = 32;
                 int items_processed = 0;
                 Int64 bytes_read;
-                int changed_offset = 0;
+                int record_offset = 0;
                 string key;
                 while (true)
                 {
@@ -392,17 +392,17 @@ namespace landatia
                     {
                         break;
                     }
-                    changed_offset = 0;
-                    while (changed_offset < bytes_read)
+                    record_offset = 0;
+                    while (record_offset < bytes_read)
                     {
-                        key = (BitConverter.ToInt32(data, catalog_id_offset + changed_offset) >> 24).ToString();
+                        key = (BitConverter.ToInt32(data, catalog_id_offset + record_offset) >> 24).ToString();
                         if (catalog_count.ContainsKey(key))
                         {
                             catalog_count[key] = (int)catalog_count[key] + 1;
                         }
-                        changed_offset += item_size;
+                        record_offset += item_size;
                     }
-                    items_processed += changed_offset / item_size;
+                    items_processed += record_offset / item_size;
                     progress((int)total_items, items_processed);
                     
                 }
@@ -428,7 +428,7 @@ namespace landatia
         /// </summary>
         public static bool get_matching_titles(Int64 code_size, string index_path, string data_path, string search_string, ref DataTable list)
         {
-            const char leading_character_to_trim = '0';
+            const char code_pad_character = '0';
             bool success = true;
             Int64 long_new_price = CONDITION_NOT_IN_DATABASE;
             Int64 long_lowest_price = CONDITION_NOT_IN_DATABASE;
@@ -532,7 +532,7 @@ namespace landatia
                                 // Codes are stored as numbers, so leading zeros are lost, and
                                 // padding restores them: 12345678905 becomes 012345678905 again.
                                 // Other code sizes leave this column unset.
-                                row[1] = itemcode.ToString().PadLeft((int)(code_size), leading_character_to_trim);
+                                row[1] = itemcode.ToString().PadLeft((int)(code_size), code_pad_character);
                                 break;
                         }
                         

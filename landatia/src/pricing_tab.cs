@@ -551,7 +551,7 @@ namespace landatia {
                         Program.app_state.info_case = info_types.READ_NOT_FOUND;
                         Program.app_state.Update_Site_Statistics_After_Scan(tr);
                     }
-                    else if ((int)tr.trigger_result == 0)
+                    else if (tr.trigger_result == trigger_types.FULL_MATCH)
                     {
                         Program.app_state.info_case = info_types.READ_KACHING;
                         Program.app_state.Update_Site_Statistics_After_Scan(tr);
@@ -701,9 +701,9 @@ namespace landatia {
                     {
                         // The average comes back as 16777215 when there are no prices to average,
                         // and then it is read as "not available".
-                        long call = melnenix.calculate_average_price(Program.app_state.long_lowest_price, Program.app_state.long_lowest_price2,
+                        long average_price = melnenix.calculate_average_price(Program.app_state.long_lowest_price, Program.app_state.long_lowest_price2,
                             Program.app_state.long_lowest_price3, Program.app_state.long_lowest_price4, Program.app_state.long_lowest_price5);
-                        if (call != melnenix.CONDITION_NOT_IN_DATABASE)
+                        if (average_price != melnenix.CONDITION_NOT_IN_DATABASE)
                         {
                             if (Program.app_state.disable_voice_prompts_flag == false)
                             {
@@ -712,12 +712,12 @@ namespace landatia {
                                 {
                                     Voice_Queue_Class.Insert_Sound("average.wav");
                                     Voice_Queue_Class.Insert_Sound("price.wav");
-                                    Voice_Queue_Class.Parse_And_Read_Number(melnenix.convert_price_as_string(call, false, Program.app_state.amazon_marketplace_name, false),
+                                    Voice_Queue_Class.Parse_And_Read_Number(melnenix.convert_price_as_string(average_price, false, Program.app_state.amazon_marketplace_name, false),
                                         true, false, Program.app_state.amazon_marketplace_name, Program.app_state.do_not_speak_currency_fractions_flag);
                                 }
                                 else
                                 {
-                                    Voice_Queue_Class.Parse_And_Read_Number(melnenix.convert_price_as_string(call, false, Program.app_state.amazon_marketplace_name, false),
+                                    Voice_Queue_Class.Parse_And_Read_Number(melnenix.convert_price_as_string(average_price, false, Program.app_state.amazon_marketplace_name, false),
                                         true, false, Program.app_state.amazon_marketplace_name, Program.app_state.do_not_speak_currency_fractions_flag);
                                 }
                             }
@@ -947,22 +947,22 @@ namespace landatia {
                             }
                             else
                             {
-                                long call = actual_sales_rank / 1000000;
-                                decimal reminder = actual_sales_rank % 1000000;
-                                if (reminder > 99999)
+                                long millions = actual_sales_rank / 1000000;
+                                decimal remainder = actual_sales_rank % 1000000;
+                                if (remainder > 99999)
                                 {
                                     // Ranks of one million or more are read as millions with one
-                                    // decimal: 2,345,000 gives call 2 and a remainder of 345000,
+                                    // decimal: 2,345,000 gives millions 2 and a remainder of 345000,
                                     // which is "2.3". The remainder is over 99999 here, so it has
                                     // six digits and its first digit is the tenths.
-                                    string inserted_string = call.ToString() + "." + reminder.ToString().Substring(0, 1);
-                                    Voice_Queue_Class.Parse_And_Read_Number(inserted_string, false, true, Program.app_state.amazon_marketplace_name, true);
+                                    string rank_in_millions = millions.ToString() + "." + remainder.ToString().Substring(0, 1);
+                                    Voice_Queue_Class.Parse_And_Read_Number(rank_in_millions, false, true, Program.app_state.amazon_marketplace_name, true);
                                 }
                                 else
                                 {
                                     // A remainder of 99999 or less is dropped, so 1,050,000 is
                                     // read as "1" with no decimal.
-                                    Voice_Queue_Class.Parse_And_Read_Number(call.ToString(), false, true, Program.app_state.amazon_marketplace_name, true);
+                                    Voice_Queue_Class.Parse_And_Read_Number(millions.ToString(), false, true, Program.app_state.amazon_marketplace_name, true);
                                 }
                                 Voice_Queue_Class.Speak_Number_Grade(7);
                             }

@@ -105,7 +105,7 @@ namespace landatia
       /// The result stays DUD when no catalog matches, when nothing fires, or when an exception is
       /// swallowed part-way.
       /// </summary>
-      public trigger_result_class Check_Triggers (string catalog_name, int lowest_price, int lowest_price2, int lowest_price3, int lowest_price4, int lowest_price5, int max_rank, bool trigger_on_average_flag, long preorder_condition_id, int lowest_new_price, bool trigger_on_lowest_new_price_flag)
+      public trigger_result_class Check_Triggers (string catalog_name, int lowest_price, int lowest_price2, int lowest_price3, int lowest_price4, int lowest_price5, int sales_rank, bool trigger_on_average_flag, long preorder_condition_id, int lowest_new_price, bool trigger_on_lowest_new_price_flag)
       {
          trigger_result_class trigger_result= new trigger_result_class ();
          trigger_result.trigger_result= trigger_types.DUD;
@@ -156,8 +156,8 @@ namespace landatia
                      }
                      trigger_result.triggered_price= calculated_price;
 
-                     // A max_rank of 16383 takes the no-rank path instead of the level table.
-                     if (max_rank == 16383)
+                     // A sales_rank of 16383 takes the no-rank path instead of the level table.
+                     if (sales_rank == 16383)
                      {
                         if (this[i].no_rank_enabled_flag == true)
                         {
@@ -174,7 +174,7 @@ namespace landatia
                         long max_lowest_price= 0;
                         int   current_level;
                         // Levels are scanned from 0 upward, and the first enabled level with
-                        // max_rank <= rank and price >= threshold wins and supplies its sound.
+                        // sales_rank <= rank and price >= threshold wins and supplies its sound.
                         // Example: level 0 (500, rank 300), level 1 (300, rank 1000), rank 800,
                         // price 400: level 0 fails on rank, level 1 fires.
                         for (current_level= 0;current_level < trigger_class.total_trigger_levels;current_level++)
@@ -188,7 +188,7 @@ namespace landatia
                               }
 
                               //process enabled levels
-                              if (max_rank <= this[i].rank[current_level])
+                              if (sales_rank <= this[i].rank[current_level])
                               {
                                  if (calculated_price >= this[i].price[current_level] && calculated_price < melnenix.CONDITION_NOT_IN_DATABASE)
                                  {
@@ -221,7 +221,7 @@ namespace landatia
                         // suppresses it. The lowest new price is tested against the same
                         // thresholds, and a hit reports NEW_PRICE so callers can tell it from an
                         // offer-price match.
-                        if (max_rank == 16383)  // no rank trigger enabled
+                        if (sales_rank == 16383)  // no rank trigger enabled
                         {
                            if (this[i].no_rank_enabled_flag == true)
                            {
@@ -240,7 +240,7 @@ namespace landatia
                            {
                               if (this[i].enabled_level_flag[current_level])
                               {
-                                 if (max_rank <= this[i].rank[current_level])
+                                 if (sales_rank <= this[i].rank[current_level])
                                  {
                                     if (lowest_new_price >= this[i].price[current_level])
                                     {
