@@ -121,7 +121,7 @@ namespace mivatia
         /// one from a null or truncated array, is swallowed and not reported. Fields read before
         /// the failure keep their new values.
         /// </summary>
-        public void unpack_data_delete_when_fba_code_works(byte[] array)
+        public void unpack_data_without_fba(byte[] array)
         {
             try
             {
@@ -131,7 +131,7 @@ namespace mivatia
                 {
                     using (BinaryReader br = new BinaryReader(ms))
                     {
-                        unpack_data_old_delete_when_fba_code_works(br);
+                        unpack_data_without_fba(br);
                     }
                 }
             }
@@ -143,7 +143,7 @@ namespace mivatia
         /// section. The fba flag is never examined. An fba section, if present, stays unread in the
         /// stream, and fba_offers keeps its old contents.
         /// </summary>
-        public void unpack_data_old_delete_when_fba_code_works(BinaryReader br)
+        public void unpack_data_without_fba(BinaryReader br)
         {
             int combined = 0;
 
@@ -152,7 +152,7 @@ namespace mivatia
 
             byte debug_count = 0;
 
-            offer_list_class.offer_packing_type_enum opte;
+            offer_list_class.offer_packing_type_enum packing_type;
 
             //process header
             int header = br.ReadByte();
@@ -222,7 +222,7 @@ namespace mivatia
                 offers_counter = (byte)(combined & 0xF);
                 offer_feed_square = (byte)(combined & 0xF0);
 
-                opte = (offer_list_class.offer_packing_type_enum)((combined & 0xF0) >> 4);
+                packing_type = (offer_list_class.offer_packing_type_enum)((combined & 0xF0) >> 4);
 
                 // Cleared before the loop so that entry i of the list is the entry being decoded.
                 // The delta and same-price cases index earlier entries of this section.
@@ -232,7 +232,7 @@ namespace mivatia
                 // same limit pack_data enforces.
                 for (int i = 0; (i < offers_counter) && (i < 10); i++)
                 {
-                    switch(opte)
+                    switch(packing_type)
                     {
                         case offer_list_class.offer_packing_type_enum._1024_CENTS_STRAIGHT:
                             offer offer0 = new offer();
@@ -407,13 +407,13 @@ namespace mivatia
                 offers_counter = (byte)(combined & 0xF);
                 offer_feed_square = (byte)(combined & 0xF0);
 
-                opte = (offer_list_class.offer_packing_type_enum)((combined & 0xF0) >> 4);
+                packing_type = (offer_list_class.offer_packing_type_enum)((combined & 0xF0) >> 4);
 
                 new_offers.Clear();
 
                 for (int i = 0; (i < offers_counter) && (i < 10); i++)
                 {
-                    switch (opte)
+                    switch (packing_type)
                     {
                         case offer_list_class.offer_packing_type_enum._1024_CENTS_STRAIGHT:
                             offer offer0 = new offer();
@@ -583,13 +583,13 @@ namespace mivatia
                 offers_counter = (byte)(combined & 0xF);
                 offer_feed_square = (byte)(combined & 0xF0);
 
-                opte = (offer_list_class.offer_packing_type_enum)((combined & 0xF0) >> 4);
+                packing_type = (offer_list_class.offer_packing_type_enum)((combined & 0xF0) >> 4);
 
                 featured_offers.Clear();
 
                 for (int i = 0; (i < offers_counter) && (i < 10); i++)
                 {
-                    switch (opte)
+                    switch (packing_type)
                     {
                         case offer_list_class.offer_packing_type_enum._1024_CENTS_STRAIGHT:
                             offer offer0 = new offer();
@@ -765,7 +765,7 @@ namespace mivatia
 
             byte debug_count = 0;
 
-            offer_list_class.offer_packing_type_enum opte;
+            offer_list_class.offer_packing_type_enum packing_type;
 
             //process header
             int header = br.ReadByte();
@@ -802,7 +802,7 @@ namespace mivatia
                 featured_offers_included = true;
             }
 
-            // Only this reader looks at the fba flag. unpack_data_old_delete_when_fba_code_works
+            // Only this reader looks at the fba flag. unpack_data_without_fba
             // leaves any fba section unread.
             bool fba_offers_included = false;
             if ((header & (int)header_enum.fba_offers_included) == (int)header_enum.fba_offers_included)
@@ -847,7 +847,7 @@ namespace mivatia
                 offers_counter = (byte)(combined & 0xF);
                 offer_feed_square = (byte)(combined & 0xF0);
 
-                opte = (offer_list_class.offer_packing_type_enum)((combined & 0xF0) >> 4);
+                packing_type = (offer_list_class.offer_packing_type_enum)((combined & 0xF0) >> 4);
 
                 // Cleared before the loop so that entry i of the list is the entry being decoded.
                 // The delta cases read entry i-1 and the same-price cases read entry 0, and both
@@ -863,7 +863,7 @@ namespace mivatia
                     // amazon_flag, 0x20 is quantity_flag, and 0x40 and 0x80 are two extra price or
                     // delta bits. All entries of one section share the packing type from the
                     // section header.
-                    switch (opte)
+                    switch (packing_type)
                     {
                         // A flag byte, then the low 8 bits of the price. The flags 0x40 and 0x80
                         // add 0x100 and 0x200, giving prices from 0 to 1023. For example, bytes
@@ -1066,7 +1066,7 @@ namespace mivatia
                 offers_counter = (byte)(combined & 0xF);
                 offer_feed_square = (byte)(combined & 0xF0);
 
-                opte = (offer_list_class.offer_packing_type_enum)((combined & 0xF0) >> 4);
+                packing_type = (offer_list_class.offer_packing_type_enum)((combined & 0xF0) >> 4);
 
                 // Cleared first for the same reason as all_offers: the delta and same-price cases
                 // index entries of this section.
@@ -1074,7 +1074,7 @@ namespace mivatia
 
                 for (int i = 0; (i < offers_counter) && (i < 10); i++)
                 {
-                    switch (opte)
+                    switch (packing_type)
                     {
                         case offer_list_class.offer_packing_type_enum._1024_CENTS_STRAIGHT:
                             offer offer0 = new offer();
@@ -1246,14 +1246,14 @@ namespace mivatia
                 offers_counter = (byte)(combined & 0xF);
                 offer_feed_square = (byte)(combined & 0xF0);
 
-                opte = (offer_list_class.offer_packing_type_enum)((combined & 0xF0) >> 4);
+                packing_type = (offer_list_class.offer_packing_type_enum)((combined & 0xF0) >> 4);
 
                 // Cleared first so that the indices used below refer to this section.
                 featured_offers.Clear();
 
                 for (int i = 0; (i < offers_counter) && (i < 10); i++)
                 {
-                    switch (opte)
+                    switch (packing_type)
                     {
                         case offer_list_class.offer_packing_type_enum._1024_CENTS_STRAIGHT:
                             offer offer0 = new offer();
@@ -1422,14 +1422,14 @@ namespace mivatia
                 offers_counter = (byte)(combined & 0xF);
                 offer_feed_square = (byte)(combined & 0xF0);
 
-                opte = (offer_list_class.offer_packing_type_enum)((combined & 0xF0) >> 4);
+                packing_type = (offer_list_class.offer_packing_type_enum)((combined & 0xF0) >> 4);
 
                 // Cleared first so that the indices used below refer to this section.
                 fba_offers.Clear();
 
                 for (int i = 0; (i < offers_counter) && (i < 10); i++)
                 {
-                    switch (opte)
+                    switch (packing_type)
                     {
                         case offer_list_class.offer_packing_type_enum._1024_CENTS_STRAIGHT:
                             offer offer0 = new offer();
@@ -1782,12 +1782,12 @@ namespace mivatia
 
                         // The packing type is chosen once per list, so every entry of the section
                         // uses the same encoding, as the reader expects.
-                        offer_list_class.offer_packing_type_enum opte = all_offers.get_packing_type(max_offers);
+                        offer_list_class.offer_packing_type_enum packing_type = all_offers.get_packing_type(max_offers);
 
                         // The packing type goes in the high nibble and the entry count in the low
                         // nibble. For example, packing type value 1 with 12 offers and a
                         // max_offers of 10 gives 0x1A.
-                        offers_counter = (byte)opte;
+                        offers_counter = (byte)packing_type;
                         offers_counter <<= 4;
                         offers_counter |= (byte)((all_offers.Count > max_offers) ? max_offers : all_offers.Count);
 
@@ -1803,7 +1803,7 @@ namespace mivatia
                             combined |= all_offers[i].amazon_flag ? 0x10 : 0;
                             combined |= all_offers[i].quantity_flag ? 0x20 : 0;
 
-                            switch (opte)
+                            switch (packing_type)
                             {
                                 case offer_list_class.offer_packing_type_enum._1024_CENTS_STRAIGHT:
                                     // Bits 8 and 9 of the price move into 0x40 and 0x80, and the
@@ -1949,9 +1949,9 @@ namespace mivatia
 
                         // Chosen from new_offers alone, so this section can use a different
                         // packing type from the all-offers section.
-                        offer_list_class.offer_packing_type_enum opte = new_offers.get_packing_type(max_offers);
+                        offer_list_class.offer_packing_type_enum packing_type = new_offers.get_packing_type(max_offers);
 
-                        offers_counter = (byte)opte;
+                        offers_counter = (byte)packing_type;
                         offers_counter <<= 4;
                         offers_counter |= (byte)((new_offers.Count > max_offers) ? max_offers : new_offers.Count);
 
@@ -1963,7 +1963,7 @@ namespace mivatia
                             combined |= new_offers[i].amazon_flag ? 0x10 : 0;
                             combined |= new_offers[i].quantity_flag ? 0x20 : 0;
 
-                            switch (opte)
+                            switch (packing_type)
                             {
                                 case offer_list_class.offer_packing_type_enum._1024_CENTS_STRAIGHT:
                                     combined |= ((new_offers[i].price & 0x100) == 0x100) ? 0x40 : 0;
@@ -2082,9 +2082,9 @@ namespace mivatia
                         int offer_feed_square = 0;
 
                         // Chosen from featured_offers alone.
-                        offer_list_class.offer_packing_type_enum opte = featured_offers.get_packing_type(max_offers);
+                        offer_list_class.offer_packing_type_enum packing_type = featured_offers.get_packing_type(max_offers);
 
-                        offers_counter = (byte)opte;
+                        offers_counter = (byte)packing_type;
                         offers_counter <<= 4;
                         offers_counter |= (byte)((featured_offers.Count > max_offers) ? max_offers : featured_offers.Count);
 
@@ -2096,7 +2096,7 @@ namespace mivatia
                             combined |= featured_offers[i].amazon_flag ? 0x10 : 0;
                             combined |= featured_offers[i].quantity_flag ? 0x20 : 0;
 
-                            switch (opte)
+                            switch (packing_type)
                             {
                                 case offer_list_class.offer_packing_type_enum._1024_CENTS_STRAIGHT:
                                     combined |= ((featured_offers[i].price & 0x100) == 0x100) ? 0x40 : 0;
@@ -2215,9 +2215,9 @@ namespace mivatia
                         int offer_feed_square = 0;
 
                         // Chosen from fba_offers alone.
-                        offer_list_class.offer_packing_type_enum opte = fba_offers.get_packing_type(max_offers);
+                        offer_list_class.offer_packing_type_enum packing_type = fba_offers.get_packing_type(max_offers);
 
-                        offers_counter = (byte)opte;
+                        offers_counter = (byte)packing_type;
                         offers_counter <<= 4;
                         offers_counter |= (byte)((fba_offers.Count > max_offers) ? max_offers : fba_offers.Count);
 
@@ -2229,7 +2229,7 @@ namespace mivatia
                             combined |= fba_offers[i].amazon_flag ? 0x10 : 0;
                             combined |= fba_offers[i].quantity_flag ? 0x20 : 0;
 
-                            switch (opte)
+                            switch (packing_type)
                             {
                                 case offer_list_class.offer_packing_type_enum._1024_CENTS_STRAIGHT:
                                     combined |= ((fba_offers[i].price & 0x100) == 0x100) ? 0x40 : 0;

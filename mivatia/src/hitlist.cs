@@ -284,12 +284,12 @@ namespace mivatia
                 if ( code == -1 ) { return false; }
 		
 		        int max_row_size = (int)(32 + code_size);
-                int publisher_suffix_size = 32;
+                int title_size = 32;
 
                 // to read anything we need the maximum buffer size available. 32 + size of key
         		
-		        byte[] publisher_suffix      = new byte[publisher_suffix_size];
-		        byte[] test      = new byte[code_size];
+		        byte[] title_bytes      = new byte[title_size];
+		        byte[] code_bytes      = new byte[code_size];
         		
 		        long total_records      = fs.Length / max_row_size;
 		        // A file whose length is not a whole number of rows is rejected rather than read
@@ -303,49 +303,49 @@ namespace mivatia
 		        // min.
 		        long  max       = total_records;
         		
-		        long  sample    = 0;
+		        long  middle    = 0;
 		        long   offset    = 0;
-		        long  core      = 0;
+		        long  row_code      = 0;
         		
 		        while(true)
 		        {
-		            sample      = (max + min) >> 1;
-		            offset      = sample * max_row_size;
+		            middle      = (max + min) >> 1;
+		            offset      = middle * max_row_size;
         		    fs.Seek(offset, SeekOrigin.Begin);
-		            fs.Read( test, 0, test.Length);
-		            core     = Convert.ToInt64(encoding.GetString(test, 0, test.Length));
+		            fs.Read( code_bytes, 0, code_bytes.Length);
+		            row_code     = Convert.ToInt64(encoding.GetString(code_bytes, 0, code_bytes.Length));
         		
 		            // The file is descending, so a larger code lies earlier, in the lower half.
-		            if ( code > core )
+		            if ( code > row_code )
 		            {
         		        
 		                // When the range can no longer shrink the code is absent; the method still
 		                // returns true with index -1.
-		                if ( max == sample )
+		                if ( max == middle )
 		                {
 		                    break;
 		                }
-		                max = sample;
+		                max = middle;
 		                continue;
 		            }
-		            if ( code < core )
+		            if ( code < row_code )
 		            {
         		        
-		                if ( min == sample )
+		                if ( min == middle )
 		                {
 		                    break;
 		                }
-		                min = sample;
+		                min = middle;
 		                continue;
         		        
 		            }
 		            // The stream sits right after the key, so this reads the title of the same
 		            // row.
-		            fs.Read( publisher_suffix, 0, publisher_suffix_size);
+		            fs.Read( title_bytes, 0, title_size);
         		    
 		                   
-		            stitle   = encoding.GetString(publisher_suffix, 0, publisher_suffix_size).Trim();		                   
-		            index             = sample;
+		            stitle   = encoding.GetString(title_bytes, 0, title_size).Trim();		                   
+		            index             = middle;
 		            break;
 		        }
 		    }

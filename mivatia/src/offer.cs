@@ -291,13 +291,13 @@ namespace mivatia
 
 
 		/// <summary>
-		/// Drops every offer that weighs less than max_condition, so UNKNOWN offers go unless the
+		/// Drops every offer that weighs less than min_condition, so UNKNOWN offers go unless the
 		/// threshold also weighs 0. The scan restarts after each removal because the indices shift.
 		/// </summary>
-		public void throw_out_offers(offer.condition_enum max_condition)
+		public void throw_out_offers(offer.condition_enum min_condition)
 		{
-			offer max_offer = new offer();
-			max_offer.condition = max_condition;
+			offer threshold_offer = new offer();
+			threshold_offer.condition = min_condition;
 
 			bool found;
 			do
@@ -305,7 +305,7 @@ namespace mivatia
 				found = false;
 				for (int i = 0; i < Count; i++)
 				{
-					if (this[i].get_condition_weight() < max_offer.get_condition_weight())
+					if (this[i].get_condition_weight() < threshold_offer.get_condition_weight())
 					{
 						RemoveAt(i);
 						found = true;
