@@ -40,9 +40,9 @@ namespace landatia
             unique_sku = unique_sku + System.DateTime.Now.ToString().Replace(":", "").Replace("/", "").Replace(" ", "");
             // The cut is taken from the end, so a long location or price shortens or removes the
             // time part first.
-            if (unique_sku.Length > 40)
+            if (unique_sku.Length > (int)sku_size.MAX_LENGTH)
             {
-                unique_sku = unique_sku.Substring(0, 40);
+                unique_sku = unique_sku.Substring(0, (int)sku_size.MAX_LENGTH);
             }
             return unique_sku;
 
@@ -65,9 +65,9 @@ namespace landatia
             {
                 unique_sku = unique_sku + converted_rank;
             }
-            if (unique_sku.Length > 40)
+            if (unique_sku.Length > (int)sku_size.MAX_LENGTH)
             {
-                unique_sku = unique_sku.Substring(0, 40);
+                unique_sku = unique_sku.Substring(0, (int)sku_size.MAX_LENGTH);
             }
             return unique_sku;
         }

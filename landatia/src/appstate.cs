@@ -414,7 +414,7 @@ namespace landatia
                 string startup_path = "";
                 // The buffer is padded to 260 characters so the native call has room to write the
                 // path. The null characters and the padding spaces are stripped afterwards.
-                startup_path = startup_path.PadRight(260);
+                startup_path = startup_path.PadRight((int)dir.MAX_PATH);
                 ceFolders csidl = ceFolders.CSIDL_STARTUP;
                 bresult = nativeapi.SHGetSpecialFolderPath(0, startup_path, csidl, false);
                 if (!bresult)

@@ -446,7 +446,7 @@ namespace landatia
         		// The same message id goes to the combobox as in Hide_Data_Entry_Combobox. The
         		// only difference is the wParam, 1 here and 0 there. SendMessage is synchronous,
         		// so the list state has been applied when it returns.
-        		Microsoft.WindowsCE.Forms.Message m = Microsoft.WindowsCE.Forms.Message.Create(suggestion_combobox.Handle, 335, (System.IntPtr)1, (System.IntPtr)0);
+        		Microsoft.WindowsCE.Forms.Message m = Microsoft.WindowsCE.Forms.Message.Create(suggestion_combobox.Handle, (int)window_message.CB_SHOWDROPDOWN, (System.IntPtr)1, (System.IntPtr)0);
         		MessageWindow.SendMessage(ref m);
 
         	
@@ -476,7 +476,7 @@ namespace landatia
         	
 
         		// wParam 0 is the only thing that distinguishes this from the drop-down call.
-        		Microsoft.WindowsCE.Forms.Message m = Microsoft.WindowsCE.Forms.Message.Create(suggestion_combobox.Handle, 335, (System.IntPtr)0, (System.IntPtr)0);
+        		Microsoft.WindowsCE.Forms.Message m = Microsoft.WindowsCE.Forms.Message.Create(suggestion_combobox.Handle, (int)window_message.CB_SHOWDROPDOWN, (System.IntPtr)0, (System.IntPtr)0);
         		MessageWindow.SendMessage(ref m);
 
         	

@@ -257,7 +257,7 @@ namespace landatia
 				// A 240-pixel-wide form (the device's full screen) is the layout's native size and
 				// is left alone. Any other width, narrower or wider, gets stretched images and a
 				// doubled image list.
-				if(this.ClientSize.Width == 240)
+				if(this.ClientSize.Width == (int)screen_resolution_types.NORMAL_240_WIDTH)
 				{
 					return;
 				}

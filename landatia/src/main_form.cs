@@ -335,7 +335,7 @@ namespace landatia
 
             // The pricing panel position decides which Price tab field gets focus when the input
             // panel opens.
-            if (x == -240)
+            if (x == (int)panel_positions.PRICING_PANEL)
             {
               pricing_entry_text.Capture = true;
               pricing_entry_text.Focus();
