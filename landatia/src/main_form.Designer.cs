@@ -1263,6 +1263,7 @@ namespace landatia
             this.inventory_quantity_control.Name = "inventory_quantity_control";
             this.inventory_quantity_control.Size = new System.Drawing.Size(40, 20);
             this.inventory_quantity_control.TabIndex = 51;
+            this.inventory_quantity_control.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
             // inventory_add_control
             // 

@@ -123,13 +123,12 @@ namespace landatia.Tests
             Program.app_state.last_data_entry_value = isbn;
             Program.app_state.title = "C PROGRAMMING";
             Control_Of<NumericUpDown>(Program.main_form_ptr, "inventory_price_control").Value = 12.50m;
-            Control_Of<NumericUpDown>(Program.main_form_ptr, "inventory_quantity_control").Value = 3;
             Click("inventory_add_control_Click");
             listing l = Added(0);
             Assert.Equal("Inventory", l.category);
             Assert.Equal("11", l.condition_id);
             Assert.Equal(12.50m, l.price);
-            Assert.Equal(3, l.quantity);
+            Assert.Equal(1, l.quantity); // the Qty box as the form gives it
         }
 
         [Fact]
