@@ -605,6 +605,7 @@ namespace landatia
                 #region HISTORY FILE PROCESSING AND UPLOAD
 
                 int history_upload_retries = 0;
+                bool history_upload_failed = false;
                 input_file_buffer = new byte[8000];
                 bytes_read = 0;
                 try
@@ -645,7 +646,9 @@ namespace landatia
                             history_upload_retries++;
                             if (history_upload_retries > 5)
                             {
-                                break;
+                                // The history that did not reach the server is kept, not recreated below.
+                                history_upload_failed = true;
+                                throw new Exception("Unable to upload history file");
                             }
                         }
                     }
@@ -677,7 +680,7 @@ namespace landatia
                 Program.app_state.Reset_Site_Statistics();
                 Program.main_form_ptr.Update_Pricing_Controls(trigger_types.NULL);
 
-                if (History.Recreate_Scanning_History_Database(true) == false)
+                if (!history_upload_failed && History.Recreate_Scanning_History_Database(true) == false)
                 {
                     try
                     {

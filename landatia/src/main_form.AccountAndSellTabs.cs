@@ -1031,6 +1031,19 @@ namespace landatia
                     return;
                 }
 
+                // The thread sends the added listings as purge-and-replace, which takes every other
+                // listing off Amazon, so it needs listings and a yes, as Upload does.
+                if (sell_tree.Nodes[0].Nodes.Count == 0)
+                {
+                    MessageBox.Show("No products added for reload. Add new inventory and try again.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                    return;
+                }
+
+                if (DialogResult.No == MessageBox.Show("Are you ready to reload inventory?", "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1))
+                {
+                    return;
+                }
+
                 threads.sell_operation_thread = new Thread(new ThreadStart(sell_tab.Amazon_Upload_Inventory_File_Thread));
                 threads.sell_operation_thread.Start();
             }

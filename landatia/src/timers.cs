@@ -331,28 +331,35 @@ namespace landatia
                     Uri uri = new Uri(server.Url);
                     System.Net.ServicePointManager.FindServicePoint(uri);
 
-                    for (int i = 0; i < 10; i++)
+                    // The server is tried on a worker thread, so the minute between tries does not
+                    // freeze the window.
+                    Thread check_thread = new Thread(delegate()
                     {
-
-                        try
+                        for (int i = 0; i < 10; i++)
                         {
-                            server.Is_Server_Running();
 
-                            if (!Program.app_state.disable_voice_prompts_flag)
+                            try
                             {
-                                Voice_Queue_Class.Flush_Command_Queue();
-                                Voice_Queue_Class.Play_Sound("auto.wav");
-                                Voice_Queue_Class.Play_Sound("download.wav");
-                            }
-                            threads.Launch_Account_Tab_Data_Download_Operation(false);
-                            break;
+                                server.Is_Server_Running();
 
+                                if (!Program.app_state.disable_voice_prompts_flag)
+                                {
+                                    Voice_Queue_Class.Flush_Command_Queue();
+                                    Voice_Queue_Class.Play_Sound("auto.wav");
+                                    Voice_Queue_Class.Play_Sound("download.wav");
+                                }
+                                threads.Launch_Account_Tab_Data_Download_Operation(false);
+                                break;
+
+                            }
+                            catch
+                            {
+                            }
+                            Thread.Sleep(60 * 1000);
                         }
-                        catch
-                        {
-                        }
-                        Thread.Sleep(60 * 1000);
-                    }
+                    });
+                    check_thread.IsBackground = true;
+                    check_thread.Start();
                 }
 
             }

@@ -477,7 +477,11 @@ namespace mivatia
                         }
 
                         temp_val = long.Parse ( key );
-                        list.Add ( temp_val );
+                        // Each database has three index files, so its timestamp is listed once.
+                        if ( !list.Contains ( temp_val ) )
+                        {
+                            list.Add ( temp_val );
+                        }
                     }
                 }
             }
@@ -2866,11 +2870,17 @@ namespace mivatia
                     offer_a.condition = offer.condition_enum.NEW;
                     temp_asin.dynamic_object.new_offers.Add ( offer_a );
 
-                    //Catalog in RID Format
+                    //Catalog in RID Format, found by its Db Col (the table has no row for 37 or 61)
                     long catalog_byte = ( long ) ( temp_int >> 24 );
 
-                    catalog_class.catalog_enum catalog_type = ( catalog_class.catalog_enum ) ( ( sbyte ) ( legacy_catalog_map [ catalog_byte, 1 ] ) );
-                    temp_asin.static_object.catalog.catalog_id = catalog_type;
+                    for ( int row = 0 ; row < legacy_catalog_map.GetLength ( 0 ) ; row++ )
+                    {
+                        if ( legacy_catalog_map [ row, 0 ] == catalog_byte )
+                        {
+                            catalog_class.catalog_enum catalog_type = ( catalog_class.catalog_enum ) ( ( sbyte ) ( legacy_catalog_map [ row, 1 ] ) );
+                            temp_asin.static_object.catalog.catalog_id = catalog_type;
+                        }
+                    }
 
                     //Weight
                     temp_asin.static_object.weight = ( short ) ( br.ReadInt32 ( ) );

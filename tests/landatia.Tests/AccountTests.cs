@@ -126,9 +126,20 @@ namespace landatia.Tests
             Program.app_state.enable_automatic_data_updates_check = true;
             Program.app_state.automatic_update_time = DateTime.Now.AddSeconds(5).ToString("HH:mm:ss");
             Control_Of<TabControl>(f, "main_tab_ctrl").SelectedIndex = 2;
+            // With the server unreachable the tick returns at once; the tries go on off the window's thread.
+            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+            closed.Start();
+            closed.Stop();
+            Test_Data.Set_Server("landatia_com_belrifen_bridge3_bridge3", "http://127.0.0.1:" + ((IPEndPoint)closed.LocalEndpoint).Port + "/Main.asmx");
+            Thread window = Thread.CurrentThread;
+            bool frozen = false;
+            using (new System.Threading.Timer(_ => { frozen = true; window.Interrupt(); }, null, 5000, Timeout.Infinite))
+                timers.Automatic_Updates_Timer(null, EventArgs.Empty);
+            Assert.False(frozen);
+            Test_Data.Use_Stand_In_Servers();
             threads.account_operation_thread = null;
             timers.Automatic_Updates_Timer(null, EventArgs.Empty);
-            while (!threads.account_operation_thread.Join(10)) Application.DoEvents();
+            for (int i = 0; i < 3000 && (threads.account_operation_thread == null || !threads.account_operation_thread.Join(10)); i++) { Thread.Sleep(10); Application.DoEvents(); }
             Application.DoEvents();
             Assert.False(Program.app_state.account_action_is_user_initiated_flag);
             Assert.Equal("Invalid security key", Tree()[2]);

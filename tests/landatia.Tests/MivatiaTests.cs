@@ -114,6 +114,21 @@ namespace mivatia.Tests
 
                 Assert.Equal(search_result_class.operation_code.RECORD_NOT_FOUND, db.search("9780000000002", market_class.market_enum.UK, true, false).operation_result);
             }
+            // aindex, bindex and cindex: one database
+            Assert.Equal(new long[] { 1000 }, db_instance_class.get_all_dbs_timestamp_list(market_class.market_enum.UK, db_instance_class.db_types.zalvira, dir));
+        }
+
+        [Fact]
+        public void Legacy_Record_Takes_The_Catalog_Of_Its_Catalog_Byte()
+        {
+            // the map has no rows for 37 and 61: byte 38 is Gourmet, 63 Speakers
+            foreach (int[] map in new[] { new[] { 38, 45 }, new[] { 63, 32 } })
+            {
+                MemoryStream record = new MemoryStream(new byte[88]);
+                new BinaryWriter(record).Write(new byte[32].Concat(BitConverter.GetBytes(1100 | (map[0] << 24))).ToArray());
+                asin_class a = db_instance_class.legacy_db_class.legacy_load_record_by_file_position(0, market_class.market_enum.US, barcode_works_class.barcode_types_enum.EAN, new BinaryReader(record), "", "");
+                Assert.Equal((catalog_class.catalog_enum)map[1], a.static_object.catalog.catalog_id);
+            }
         }
 
         [Fact]

@@ -193,6 +193,21 @@ namespace landatia.Tests
         }
 
         [Fact]
+        public void Reload_Needs_Added_Listings_And_A_Yes()
+        {
+            Set_Up();
+            threads.sell_operation_thread = null;
+            foreach (string expected in new[] { "Error", "Question" }) // no listings, then one: answered No
+            {
+                string asked = null;
+                Click("reload_inventory_menu_Click", f => { asked = f.Text; f.Controls.OfType<Button>().Last().PerformClick(); });
+                Assert.Equal(expected, asked);
+                Assert.Null(threads.sell_operation_thread);
+                sell_tab.Evaluate_Data_Entry_String_And_Add_Item_For_Sale(isbn);
+            }
+        }
+
+        [Fact]
         public void Upload_Reaches_The_Seller_Stand_In_And_Moves_The_Listings()
         {
             Set_Up();
