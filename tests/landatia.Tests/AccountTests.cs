@@ -127,10 +127,7 @@ namespace landatia.Tests
             Program.app_state.automatic_update_time = DateTime.Now.AddSeconds(5).ToString("HH:mm:ss");
             Control_Of<TabControl>(f, "main_tab_ctrl").SelectedIndex = 2;
             // With the server unreachable the tick returns at once; the tries go on off the window's thread.
-            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
-            closed.Start();
-            closed.Stop();
-            Test_Data.Set_Server("landatia_com_belrifen_bridge3_bridge3", "http://127.0.0.1:" + ((IPEndPoint)closed.LocalEndpoint).Port + "/Main.asmx");
+            Test_Data.Set_Server("landatia_com_belrifen_bridge3_bridge3", "http://127.0.0.1:" + Test_Data.Free_Port() + "/Main.asmx");
             Thread window = Thread.CurrentThread;
             bool frozen = false;
             using (new System.Threading.Timer(_ => { frozen = true; window.Interrupt(); }, null, 5000, Timeout.Infinite))
